@@ -1,0 +1,115 @@
+using FTD2XX_NET;
+using Language;
+using System;
+using System.Windows.Forms;
+
+namespace SetCidlo
+{
+    /// <summary>
+    /// Wraps one already opened FTDI device and sends it the bootloader commands; each call sets
+    /// 500 ms read and write timeouts before talking.
+    /// </summary>
+    class BootLoader
+    {
+        protected FTDI Zarizeni;
+        protected FTDI.FT_STATUS FTDIStatus;
+
+        public BootLoader(FTDI USB)
+        {
+            Zarizeni = USB;
+        }
+
+        /// <summary>
+        /// Sends a space up to ten times and succeeds on the first "?" reply, so a silent device
+        /// costs about five seconds before returning false.
+        /// </summary>
+        public bool Synchronizuj()
+        {
+            UInt32 PoctetRX = 0, PoctetBytuTX = 0;
+            string txt = "";
+            bool Sync = false;
+            Zarizeni.SetTimeouts(500, 500);
+            for (int i = 0; i < 10; i++)
+            {
+                Zarizeni.Write(" ", 1, ref PoctetBytuTX);  // " "
+                FTDIStatus = Zarizeni.Read(out txt, 1, ref PoctetRX);
+                if (FTDIStatus == FTDI.FT_STATUS.FT_OK && txt == "?")
+                {
+                    Sync = true;
+                    break;
+                }
+            }
+            return Sync;
+        }
+        public bool JeBootloader()
+        {
+            UInt32 PoctetRX = 0, PoctetBytuTX = 0;
+            string txt = "";
+            bool Odpoved = false;
+            Zarizeni.SetTimeouts(500, 500);
+            Zarizeni.Write("ID", 2, ref PoctetBytuTX);
+            // The identity reply must be exactly six characters "EKBOOT"; a short read fails the
+            // comparison.
+            FTDIStatus = Zarizeni.Read(out txt, 6, ref PoctetRX);
+            if ((FTDIStatus == FTDI.FT_STATUS.FT_OK) && (txt == "EKBOOT"))
+            {
+                Odpoved = true;
+            }
+            return Odpoved;
+        }
+        public bool VymazProcesor()
+        {
+            UInt32 PoctetRX = 0, PoctetBytuTX = 0;
+            string txt = "";
+            bool OK = false;
+            Zarizeni.SetTimeouts(500, 500);
+            Zarizeni.Write("EF", 2, ref PoctetBytuTX);
+            // Erase and address commands both count only a carriage return as acknowledgement.
+            FTDIStatus = Zarizeni.Read(out txt, 1, ref PoctetRX);
+            if ((FTDIStatus == FTDI.FT_STATUS.FT_OK) && (txt == "\r"))
+            {
+                OK = true;
+            }
+            return OK;
+        }
+        public int DelkaBloku()
+        {
+            UInt32 PoctetRX = 0, PoctetBytuTX = 0;
+            // Stays -1 unless exactly three bytes arrive and the third is 13.
+            int DelkaBloku = -1;
+            UInt32 Delka;
+            byte[] RX = new byte[3];
+            Zarizeni.SetTimeouts(500, 500);
+            Zarizeni.Write("B", 1, ref PoctetBytuTX);
+            Zarizeni.Write("S", 1, ref PoctetBytuTX);
+            FTDIStatus = Zarizeni.Read(RX, 3, ref PoctetRX);
+            if ((FTDIStatus == FTDI.FT_STATUS.FT_OK) && (PoctetRX == 3) && (RX[2] == 13))
+            {
+                // High byte comes first, so bytes 0x01 0x00 give a block length of 256.
+                Delka = (UInt32)(RX[0] * 256 + RX[1]);
+                DelkaBloku = (int)Delka;
+            }
+            return DelkaBloku;
+        }
+        public bool NastavAdresuFlash(int adresa)
+        {
+            string txt = "";
+            // The address goes out as two characters, high byte then low, so 0x1234 sends 0x12
+            // then 0x34.
+            txt += "WA" +
+                System.Convert.ToChar(adresa / 256) +
+                System.Convert.ToChar(adresa % 256);                // LSB
+            UInt32 PoctetRX = 0, PoctetBytuTX = 0;
+            string txt1 = "";
+            bool OK = false;
+            Zarizeni.SetTimeouts(500, 500);
+            Zarizeni.Write(txt, 4, ref PoctetBytuTX);
+            FTDIStatus = Zarizeni.Read(out txt1, 1, ref PoctetRX);
+            if ((FTDIStatus == FTDI.FT_STATUS.FT_OK) && (txt1 == "\r"))
+            {
+                OK = true;
+            }
+            return OK;
+        }
+    }
+}
