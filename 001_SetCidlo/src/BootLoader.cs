@@ -1,5 +1,4 @@
 using FTD2XX_NET;
-using Language;
 using System;
 using System.Windows.Forms;
 

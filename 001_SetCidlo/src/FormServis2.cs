@@ -61,9 +61,9 @@ namespace SetCidlo
             grpBaterie.Text = Texty.Text("GroupBaterie");
             GrpSnimani.Text = Texty.Text("GroupSnimani");
 
-            // Production-level users cannot change calibration, IR power, interval or cut-off
+            // Users without a password cannot change calibration, IR power, interval or cut-off
             // voltage.
-            if (Program.TypHesla == Program.TypyHesel.THSetrProdukce) // produkce
+            if (Program.TypHesla == Program.HesloTyp.BezHesla) // bez hesla
             {
                 btKalibrace.Enabled = false;
                 cbVykon.Enabled = false;
@@ -209,7 +209,7 @@ namespace SetCidlo
             numSTOP.Value = (decimal)Vypnuti / (decimal)1000;
             // This block must stay last, because the version branch above re-enables these
             // controls for every user level.
-            if (Program.TypHesla == Program.TypyHesel.THSetrProdukce) // produkce
+            if (Program.TypHesla == Program.HesloTyp.BezHesla) // bez hesla
             {
                 btKalibrace.Enabled = false;
                 cbVykon.Enabled = false;

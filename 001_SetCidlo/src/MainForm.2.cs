@@ -467,7 +467,7 @@ namespace SetCidlo
                 
                 CPocet = Data1[35] * 16777215u;
                 CPocet += Data1[36] * 65535u;
-                CPocet += Data1[40] * 255u;
+                CPocet += Data1[37] * 255u;
                 CPocet += Data1[38];
                 lbCelkemOd.Text = (iCelkem - CPocet).ToString();
             }

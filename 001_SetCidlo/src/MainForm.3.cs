@@ -489,7 +489,7 @@ namespace SetCidlo
             grpRizeni.Text = Texty.Text("GrpRizeni");
             grpCasovani.Text = Texty.Text("GrpCasovani");
             grpPocetSplach.Text = Texty.Text("LabelPocetSplachnuti");
-            grpPulsniRizeni.Text = Texty.Text("GrpPulsniRizeni");
+            grpPulsniRizeni.Text = Texty.Text("Grp_PulsniRizeni");
             grpPredoplPoopl.Text = Texty.Text("GrpPredoplachPooplach");
             grpMagnet.Text = Texty.Text("GrpMagnet");
             grpAutSplachCas.Text = Texty.Text("GrpAutSplachCas");

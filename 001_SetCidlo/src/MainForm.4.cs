@@ -148,7 +148,7 @@ namespace SetCidlo
                 }
                 // This runs after the per-model settings so that its disables override the enables
                 // set above.
-                if ((int)Program.TypHesla == (int)TypHesla.BezHesla)
+                if ((int)Program.TypHesla == (int)Program.HesloTyp.BezHesla)
                 {
                     BezHesla();
                 }
@@ -592,10 +592,10 @@ namespace SetCidlo
                     }
                     else
                     {
-                        // Only bytes 4 to pocet - 6 are sent here. For example, pocet = 20 sends
-                        // indices 4 to 14. Each one is wrapped as ".WD" plus the byte and followed
+                        // Bytes 4 to pocet - 1 are sent here. For example, pocet = 20 sends
+                        // indices 4 to 19. Each one is wrapped as ".WD" plus the byte and followed
                         // by a 50 ms pause for the device to store it.
-                        for (i = 4; i < pocet - 5; i++)
+                        for (i = 4; i < pocet; i++)
                         {
                             Slow[0] = 0x2E; // .
                             Slow[1] = 0x57; // W

@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using System.IO.Ports;
 using System.Threading;
 
-using Language;
 using FTD2XX_NET;
 using Microsoft.Win32;
 
