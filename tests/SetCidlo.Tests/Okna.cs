@@ -165,12 +165,52 @@ namespace SetCidlo.Tests
             };
         }
 
+        /// <summary>Changes bytes of a device's memory in the devices file.</summary>
+        protected void ZmenPamet(string serial, int adresa, params byte[] data)
+        {
+            string[] radky = File.ReadAllLines(Zarizeni);
+            int i = Array.IndexOf(radky, Radek(serial));
+            string[] p = radky[i].Split(' ');
+            p[2] = p[2].Substring(0, 2 * adresa) + BitConverter.ToString(data).Replace("-", "") + p[2].Substring(2 * (adresa + data.Length));
+            radky[i] = string.Join(" ", p);
+            File.WriteAllLines(Zarizeni, radky);
+        }
+
+        /// <summary>Clicks a control or menu item of a window that the test has not shown.</summary>
+        protected static void Klikni(object okno, string prvek)
+        {
+            Okna.Volej(Okna.Pole<object>(okno, prvek), "OnClick", EventArgs.Empty);
+        }
+
+        protected static T Prvek<T>(object okno, string prvek)
+        {
+            return Okna.Pole<T>(okno, prvek);
+        }
+
         /// <summary>Reads the sensor behind this adapter into the main window through Načíst.</summary>
-        protected List<string> Nacti(MainForm okno, string serial)
+        protected static List<string> Nacti(MainForm okno, string serial)
         {
             using (Okna okna = new Okna().Odpoved(Adapter(serial)))
             {
-                Okna.Volej(okno, "MenuRead_Click");
+                Klikni(okno, "MenuNacti");
+                return okna.Zpravy;
+            }
+        }
+
+        /// <summary>Zapsat nastavení; older types are written to the adapter checked in FormDriveryZapis.</summary>
+        protected static List<string> Zapis(MainForm okno, string serial = null)
+        {
+            Okna okna = new Okna();
+            if (serial != null)
+                okna.Odpoved<FormDriveryZapis>(f =>
+                {
+                    CheckedListBox seznam = Okna.Pole<CheckedListBox>(f, "lstDrivery");
+                    seznam.SetItemChecked(seznam.Items.IndexOf(seznam.Items.Cast<ComboBoxItem>().Single(i => i.SN == serial)), true);
+                    Okna.Klik(f, "btOK");
+                });
+            using (okna)
+            {
+                Klikni(okno, "MenuVolbaZapsat");
                 return okna.Zpravy;
             }
         }
