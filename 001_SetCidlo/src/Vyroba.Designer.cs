@@ -88,7 +88,6 @@ namespace SetCidlo
             this.btOK.Text = "btOK";
             this.btOK.UseVisualStyleBackColor = true;
             this.btOK.Click += new System.EventHandler(this.button1_Click);
-            this.btOK.Enabled = false;
             // 
             // btZpet
             // 
