@@ -187,6 +187,15 @@ namespace SetCidlo.Tests
             return Okna.Pole<T>(okno, prvek);
         }
 
+        /// <summary>The main window after its Load has logged in with this password.</summary>
+        protected static MainForm Otevri(string heslo)
+        {
+            MainForm m = new MainForm();
+            using (new Okna().Odpoved<FormHeslo>(f => { Okna.Pole<TextBox>(f, "tbHeslo").Text = heslo; Okna.Klik(f, "btOK"); }))
+                Okna.Volej(m, "MainForm_Load");
+            return m;
+        }
+
         /// <summary>Reads the sensor behind this adapter into the main window through Načíst.</summary>
         protected static List<string> Nacti(MainForm okno, string serial)
         {
