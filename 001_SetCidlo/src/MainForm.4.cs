@@ -13,6 +13,8 @@ namespace SetCidlo
     {
         private void NastavPovoleniEditace(Object sender, EventArgs e)
         {
+            // BezHesla() below locks the valve type again when there is no password.
+            cbVentil.Enabled = true;
             // Pulse lengths and polarity reversal apply only to the bistable valve, which is item
             // 1 in cbVentil.
             numCasOtevrit.Enabled = cbVentil.SelectedIndex == 1;

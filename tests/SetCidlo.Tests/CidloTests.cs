@@ -235,7 +235,7 @@ namespace SetCidlo.Tests
             Action<Cidla> typ = c => { Nastav(m, "TypCidla", (byte)c); Volej(m, "NastavPovoleniEditace"); };
 
             typ(Cidla.Izenier);
-            Assert.True(povoleno("numCitlivost") && povoleno("grpMagnet") && povoleno("chbPooplach") && povoleno("cbFunkceCidla"));
+            Assert.True(povoleno("numCitlivost") && povoleno("grpMagnet") && povoleno("chbPooplach") && povoleno("cbFunkceCidla") && povoleno("cbVentil"));
             typ(Cidla.MiniUrinal);
             Assert.True(!povoleno("numCitlivost") && povoleno("grpMagnet") && povoleno("chbPooplach"));
             Prvek<CheckBox>(m, "chbPooplach").Checked = true;
