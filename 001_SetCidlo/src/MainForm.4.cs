@@ -386,6 +386,7 @@ namespace SetCidlo
             cbSignalizace.Items.Add(Itema);
             cbSignalizace.Items.Add(Itemb);
             cbSignalizace.Items.Add(Itemc);
+            cbSignalizace.Items.Add(Itemd);
             cbSignalizace.DisplayMember = "Text";
             cbSignalizace.ValueMember = "Value";
             cbSignalizace.SelectedIndex = tmp;
