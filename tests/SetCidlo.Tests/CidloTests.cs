@@ -43,7 +43,13 @@ namespace SetCidlo.Tests
         public void Nacteni_KazdehoTypu()
         {
             string nacteno = texty.Text("InfoDataBylaNactenaText");
+            ZmenPamet("14/0002", 47, 0x43);
             MainForm m = new MainForm();
+            Nacti(m, "14/0002");
+            Assert.Equal(3, Prvek<ComboBox>(m, "cbSignalizace").SelectedIndex);
+            Assert.True(Prvek<CheckBox>(m, "cbMagnetStop").Checked);
+
+            m = new MainForm();
             Assert.Empty(Nacti(m, "14/0001"));
             Assert.Equal(2M, Cislo(m, "numStart"));
             Assert.Equal(5M, Cislo(m, "numKonec"));
