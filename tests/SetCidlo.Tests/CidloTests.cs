@@ -23,10 +23,12 @@ namespace SetCidlo.Tests
         }
 
         [Fact]
-        public void J2_NacteniPresFormCteniDat()
+        public void J2_NacteniKlavesouF5PresFormCteniDat()
         {
             MainForm m = new MainForm();
-            Assert.Empty(Nacti(m, "14/0002"));
+            Message zprava = new Message();
+            using (new Okna().Odpoved(Adapter("14/0002")))
+                Assert.True((bool)Volej(m, "ProcessCmdKey", zprava, Keys.F5));
             Assert.Equal("M673", Text(m, "lbTyp"));
             Assert.Equal("000002", Text(m, "lbVyrCisloVylue"));
             Assert.Equal("5.2", Text(m, "lbVerze"));
@@ -230,6 +232,8 @@ namespace SetCidlo.Tests
             Assert.Equal("", Text(m, "lbTyp"));
             Assert.Equal(new[] { chyba }, Nacti(m, "99/0002"));
             Assert.Equal("", Text(m, "lbTyp"));
+            Nacti(m, "14/0002");
+            Assert.Equal(new[] { texty.Text("ChybaZapisu") }, Zapis(m, "99/0002"));
         }
 
         [Fact]

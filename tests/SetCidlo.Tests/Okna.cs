@@ -24,12 +24,21 @@ namespace SetCidlo.Tests
         readonly Timer casovac = new Timer { Interval = 20 };
         readonly Stopwatch cas = Stopwatch.StartNew();
         bool vyprselo;
+        Exception chyba;
         public readonly List<string> Zpravy = new List<string>();
 
         public Okna()
         {
             casovac.Tick += Tik;
             casovac.Start();
+        }
+
+        /// <summary>A failure inside an answer closes every window and fails the test.</summary>
+        void Chyba(Exception e)
+        {
+            chyba = chyba ?? e;
+            foreach (Form o in Application.OpenForms.Cast<Form>().ToList())
+                o.DialogResult = DialogResult.Cancel;
         }
 
         public Okna Odpoved<T>(Action<T> akce) where T : Form
@@ -63,7 +72,17 @@ namespace SetCidlo.Tests
                 Action<Form> akce = odpovedi[i].Value;
                 odpovedi.RemoveAt(i);
                 vyrizene.Add(f);
-                f.BeginInvoke(new MethodInvoker(() => akce(f)));
+                f.BeginInvoke(new MethodInvoker(() =>
+                {
+                    try
+                    {
+                        akce(f);
+                    }
+                    catch (Exception chybaOdpovedi)
+                    {
+                        Chyba(chybaOdpovedi);
+                    }
+                }));
             }
         }
 
@@ -72,6 +91,8 @@ namespace SetCidlo.Tests
             casovac.Dispose();
             foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
                 f.Dispose();
+            if (chyba != null)
+                throw new Exception("an answer failed", chyba);
             Assert.False(vyprselo, "a window was left unanswered");
             Assert.Empty(odpovedi.Select(o => o.Key.Name));
         }
@@ -213,6 +234,7 @@ namespace SetCidlo.Tests
             if (serial != null)
                 okna.Odpoved<FormDriveryZapis>(f =>
                 {
+                    Assert.NotEmpty(f.Text);
                     CheckedListBox seznam = Okna.Pole<CheckedListBox>(f, "lstDrivery");
                     seznam.SetItemChecked(seznam.Items.IndexOf(seznam.Items.Cast<ComboBoxItem>().Single(i => i.SN == serial)), true);
                     Okna.Klik(f, "btOK");

@@ -61,6 +61,18 @@ namespace SetCidlo.Tests
             Assert.Equal(0M, Cislo(treti, "numSplachnuti"));
         }
 
+        static IEnumerable<Control> Vsechny(Control c)
+        {
+            return c.Controls.Cast<Control>().SelectMany(d => new[] { d }.Concat(Vsechny(d)));
+        }
+
+        static IEnumerable<ToolStripItem> Vsechny(MenuStrip menu)
+        {
+            Func<ToolStripItemCollection, IEnumerable<ToolStripItem>> polozky = null;
+            polozky = p => p.Cast<ToolStripItem>().SelectMany(i => new[] { i }.Concat(polozky(((ToolStripMenuItem)i).DropDownItems)));
+            return polozky(menu.Items);
+        }
+
         [Fact]
         public void J6_JazykOkenPlatiIPoRestartu()
         {
@@ -82,6 +94,8 @@ namespace SetCidlo.Tests
                 Assert.Equal(texty.Text("MenuSoubor"), Prvek<ToolStripMenuItem>(m, "MenuSoubor").Text);
                 Assert.Equal(texty.Text("GrpCasovani"), Prvek<GroupBox>(m, "grpCasovani").Text);
                 Assert.True(videno.Add(m.Text));
+                Assert.DoesNotContain(Vsechny(m).OfType<GroupBox>(), g => g.Text == "");
+                Assert.DoesNotContain(Vsechny(Prvek<MenuStrip>(m, "menuStrip1")), p => p.Text == "");
             }
         }
 
