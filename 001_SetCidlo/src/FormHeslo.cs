@@ -32,6 +32,7 @@ namespace SetCidlo
         private void btOK_Click(object sender, EventArgs e)
         {
             string heslo = tbHeslo.Text;
+            bool docasneSeZmenou = heslo == FormGenerujHeslo.DocasneHeslo(DateTime.Today, true);
             if (Program.HashHeslo2 != "" && Program.HashHesla("SU" + heslo) == Program.HashHeslo2)
             {
                 Program.TypUzivatele = Program.UzivatelTyp.Supervisor;
@@ -43,11 +44,11 @@ namespace SetCidlo
                 Program.TypHesla = Program.HesloTyp.Platne;
                 Program.ZmenaHesla = true;
             }
-            else if (heslo == FormGenerujHeslo.DocasneHeslo(DateTime.Today, true) || heslo == FormGenerujHeslo.DocasneHeslo(DateTime.Today, false))
+            else if (docasneSeZmenou || heslo == FormGenerujHeslo.DocasneHeslo(DateTime.Today, false))
             {
                 Program.TypUzivatele = Program.UzivatelTyp.Admin;
                 Program.TypHesla = Program.HesloTyp.Docasne;
-                Program.ZmenaHesla = heslo == FormGenerujHeslo.DocasneHeslo(DateTime.Today, true);
+                Program.ZmenaHesla = docasneSeZmenou;
             }
             else
             {

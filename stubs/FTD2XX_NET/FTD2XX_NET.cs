@@ -47,8 +47,8 @@ namespace FTD2XX_NET
             public string Posledni = "";
         }
 
-        // The sensor keeps its address pointer and frame state between two openings of the adapter.
-        static readonly Dictionary<string, Zarizeni> stavy = new Dictionary<string, Zarizeni>();
+        // The sensor keeps its address pointer between two openings of the adapter.
+        static readonly Dictionary<string, int> adresy = new Dictionary<string, int>();
         Zarizeni otevrene;
         readonly List<byte> prijem = new List<byte>();
 
@@ -109,14 +109,7 @@ namespace FTD2XX_NET
         {
             Zarizeni z = Nacti().FirstOrDefault(o => o.Serial == serial);
             if (z == null) return FT_STATUS.FT_DEVICE_NOT_FOUND;
-            Zarizeni stav;
-            if (stavy.TryGetValue(serial, out stav))
-            {
-                z.Adresa = stav.Adresa;
-                z.PoOdpovediS = stav.PoOdpovediS;
-                z.Posledni = stav.Posledni;
-            }
-            stavy[serial] = z;
+            adresy.TryGetValue(serial, out z.Adresa);
             otevrene = z;
             prijem.Clear();
             return FT_STATUS.FT_OK;
@@ -231,6 +224,7 @@ namespace FTD2XX_NET
             }
             z.PoOdpovediS = poOdpovediS;
             z.Posledni = s;
+            adresy[z.Serial] = z.Adresa;
             return odpoved;
         }
 
