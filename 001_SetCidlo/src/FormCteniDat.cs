@@ -30,10 +30,9 @@ namespace SetCidlo
         }
 
         /// <summary>
-        /// Otevře adaptér (9600 Bd, 8N1, bez řízení toku) a probudí čidlo: '.' až 50krát, dokud
-        /// neodpoví '?'. Vrací null, když se adaptér neotevře nebo čidlo neodpoví.
+        /// Otevře adaptér (9600 Bd, 8N1, bez řízení toku); null, když se neotevře.
         /// </summary>
-        public static FTDI Otevri(string SN)
+        public static FTDI Pripoj(string SN)
         {
             FTDI myFtdiDevice = new FTDI();
             if (myFtdiDevice.OpenBySerialNumber(SN) != FTDI.FT_STATUS.FT_OK)
@@ -45,6 +44,20 @@ namespace SetCidlo
             myFtdiDevice.SetFlowControl(FTDI.FT_FLOW_CONTROL.FT_FLOW_NONE, 0, 0);
             myFtdiDevice.SetDataCharacteristics(FTDI.FT_DATA_BITS.FT_BITS_8, FTDI.FT_STOP_BITS.FT_STOP_BITS_1, FTDI.FT_PARITY.FT_PARITY_NONE);
             myFtdiDevice.SetLatency(1);
+            return myFtdiDevice;
+        }
+
+        /// <summary>
+        /// Otevře adaptér a probudí čidlo: '.' až 50krát, dokud neodpoví '?'. Vrací null, když se
+        /// adaptér neotevře nebo čidlo neodpoví.
+        /// </summary>
+        public static FTDI Otevri(string SN)
+        {
+            FTDI myFtdiDevice = Pripoj(SN);
+            if (myFtdiDevice == null)
+            {
+                return null;
+            }
             byte[] odpoved = new byte[1];
             uint bw = 0, br = 0;
             for (int i = 0; i < 50; i++)

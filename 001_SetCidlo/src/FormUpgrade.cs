@@ -54,14 +54,10 @@ namespace SetCidlo
                 return;
             }
             this.Cursor = Cursors.WaitCursor;
-            FTDI Zarizeni = new FTDI();
-            bool OK = Zarizeni.OpenBySerialNumber(USBSel.SN) == FTDI.FT_STATUS.FT_OK;
+            FTDI Zarizeni = FormCteniDat.Pripoj(USBSel.SN);
+            bool OK = Zarizeni != null;
             if (OK)
             {
-                Zarizeni.SetBaudRate(9600);
-                Zarizeni.SetFlowControl(FTDI.FT_FLOW_CONTROL.FT_FLOW_NONE, 0, 0);
-                Zarizeni.SetDataCharacteristics(FTDI.FT_DATA_BITS.FT_BITS_8, FTDI.FT_STOP_BITS.FT_STOP_BITS_1, FTDI.FT_PARITY.FT_PARITY_NONE);
-                Zarizeni.SetLatency(1);
                 BootLoader Zavadec = new BootLoader(Zarizeni);
                 OK = Zavadec.Synchronizuj() && Zavadec.JeBootloader() && Zavadec.VymazProcesor();
                 int delka = OK ? Zavadec.DelkaBloku() : -1;
