@@ -8,7 +8,7 @@ using FTD2XX_NET;
 namespace SetCidlo
 {
     /// <summary>
-    /// Čtení paměti čidla (2 x 64 bajtů) přes zvolený USB adaptér
+    /// Čtení paměti čidla (2 x 64 bajtů, od adresy 0 a od adresy 48) přes zvolený USB adaptér
     /// </summary>
     public class FormCteniDat : System.Windows.Forms.Form
     {
@@ -93,7 +93,7 @@ namespace SetCidlo
             FTDI zarizeni = Otevri(SN);
             if (zarizeni != null)
             {
-                nacteno = Precti(zarizeni, 0, Data) && Precti(zarizeni, 64, Data2);
+                nacteno = Precti(zarizeni, 0, Data) && Precti(zarizeni, 48, Data2);
                 zarizeni.Close();
             }
             if (nacteno)

@@ -8,20 +8,23 @@ using FTD2XX_NET;
 namespace SetCidlo
 {
     /// <summary>
-    /// Zápis nastavení (adresy 7 až 63) do čidla za zvoleným USB adaptérem. Formulář se zobrazuje
-    /// znovu pro každý adaptér, proto zápis začíná při každém zobrazení.
+    /// Zápis nastavení do čidla za zvoleným USB adaptérem. Formulář se zobrazuje znovu pro každý
+    /// adaptér, proto zápis začíná při každém zobrazení.
     /// </summary>
     public class FormZapisDat : System.Windows.Forms.Form
     {
         Lang Texty;
         public byte[] DataOdeslat;
         public string SN;
+        byte TypCidla;
 
         /// <summary>
         /// Konstruktor
         /// </summary>
-        public FormZapisDat()
+        /// <param name="typCidla">Číslo typu čidla, podle něj se pozná délka rozložení</param>
+        public FormZapisDat(byte typCidla)
         {
+            TypCidla = typCidla;
             InitializeComponent();
             Texty = new Lang();
             this.Text = Texty.Text("InfoZapisDatNadpis");
@@ -38,7 +41,8 @@ namespace SetCidlo
 
         /// <summary>
         /// Bajty 0 až 6 rovné 0xFF jsou jen výplň (PripravDataM673, M673B, M152xB) a posílá se od
-        /// bajtu 7; jinak (PripravDataM152x) odpovídá bajt 0 adrese 7.
+        /// bajtu 7; jinak (PripravDataM152x) odpovídá bajt 0 adrese 7. Posílá se jen to, co
+        /// rozložení plní: M152x adresy 7 až 38, M673 7 až 47, M673B a M152xB 7 až 60.
         /// </summary>
         private void Zapis()
         {
@@ -48,7 +52,8 @@ namespace SetCidlo
             if (zarizeni != null)
             {
                 int od = DataOdeslat.Take(7).All(b => b == 0xFF) ? 7 : 0;
-                byte[] ramec = new byte[61];
+                int pocet = od == 0 ? 32 : (TypCidla == 16 ? 41 : 54);
+                byte[] ramec = new byte[4 + pocet];
                 byte[] odpoved = new byte[1];
                 uint bw = 0, br = 0;
                 zarizeni.Write(new byte[] { 46, 87, 65, 7, 0 }, 5, ref bw);
@@ -56,9 +61,9 @@ namespace SetCidlo
                 ramec[0] = 46;
                 ramec[1] = 87;
                 ramec[2] = 66;
-                ramec[3] = 57;
-                Array.Copy(DataOdeslat, od, ramec, 4, 57);
-                zarizeni.Write(ramec, 61, ref bw);
+                ramec[3] = (byte)pocet;
+                Array.Copy(DataOdeslat, od, ramec, 4, pocet);
+                zarizeni.Write(ramec, ramec.Length, ref bw);
                 odpoved[0] = 0;
                 zarizeni.Read(odpoved, 1, ref br);
                 zapsano = odpoved[0] == 13;

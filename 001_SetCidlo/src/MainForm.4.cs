@@ -185,7 +185,7 @@ namespace SetCidlo
                     // The form is repainted so the area under the closed selection dialog is
                     // cleared before the write dialogs open.
                     this.Refresh();
-                    FormZapisDat FZ = new FormZapisDat();
+                    FormZapisDat FZ = new FormZapisDat(TypCidla);
                     FZ.DataOdeslat = DataOdeslat;
                     // One write dialog is shown per checked adapter, in list order, all with the
                     // same DataOdeslat. Only the serial number changes between runs.

@@ -135,14 +135,20 @@ namespace SetCidlo.Tests
                 MainForm m = new MainForm();
                 Nacti(m, serial);
                 decimal start = Cislo(m, "numStart");
+                string celkem = Text(m, "lbCelkem");
+                // Addresses past the layout (M152x ends at 38, the others at 60) keep their bytes.
+                int konec = serial == "14/0001" ? 39 : 61;
+                byte[] zbytek = Enumerable.Range(konec, 64 - konec).Select(a => Pamet(serial, a)).ToArray();
                 Prvek<NumericUpDown>(m, "numKonec").Value = 8M;
                 Prvek<NumericUpDown>(m, "numAutCas").Value = 30M;
                 Assert.Equal(new[] { zapsano }, Zapis(m, serial == "14/0005" ? null : serial));
+                Assert.Equal(zbytek, Enumerable.Range(konec, 64 - konec).Select(a => Pamet(serial, a)));
                 m = new MainForm();
                 Nacti(m, serial);
                 Assert.Equal(8M, Cislo(m, "numKonec"));
                 Assert.Equal(30M, Cislo(m, "numAutCas"));
                 Assert.Equal(start, Cislo(m, "numStart"));
+                Assert.Equal(celkem, Text(m, "lbCelkem"));
             }
 
             MainForm t = new MainForm();
@@ -168,7 +174,7 @@ namespace SetCidlo.Tests
             Zapis(m, "14/0002");
             Assert.Equal(new byte[] { 0, 1, 1, 245 }, new[] { 35, 36, 37, 38 }.Select(a => Pamet("14/0002", a)));
 
-            ZmenPamet("14/0002", 64 + 20, 0x10, 0x02);
+            ZmenPamet("14/0002", 48 + 20, 0x10, 0x02);
             m = new MainForm();
             Nacti(m, "14/0002");
             Assert.Equal("28", Text(m, "lbCelkemOd"));

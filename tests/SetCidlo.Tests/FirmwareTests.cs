@@ -37,6 +37,7 @@ namespace SetCidlo.Tests
                 vzdalenost = Pole<ComboBox>(f, "cbVzdalenost").SelectedIndex;
                 kalibrace = Pole<NumericUpDown>(f, "numKalibrace").Value;
                 Pole<ComboBox>(f, "cbVzdalenost").SelectedIndex = 4;
+                Pole<NumericUpDown>(f, "numKalibrace").Value = 2M;
                 Pole<NumericUpDown>(f, "numNapeti").Value = 6M;
                 Pole<CheckBox>(f, "chbServis").Checked = true;
                 Pole<NumericUpDown>(f, "numInterval").Value = 100000;
@@ -46,7 +47,20 @@ namespace SetCidlo.Tests
             Assert.Equal(2, vzdalenost);
             Assert.Equal(5M, kalibrace);
             Zapis(m, "14/0003");
-            Assert.Equal(new byte[] { 0x1F, 0x08, 1, 0xA0, 0x86, 0x01, 0xA0, 0x14, 0x05, 0xBC, 0x02 }, Bajty("14/0003", 49, 11));
+            Assert.Equal(new byte[] { 0x1F, 0x08, 1, 0xA0, 0x86, 0x01, 0x40, 0x14, 0x05, 0xBC, 0x02 }, Bajty("14/0003", 49, 11));
+
+            // A new read shows the written service values again.
+            m = new MainForm();
+            Nacti(m, "14/0003");
+            using (new Okna().Odpoved<FormServis>(f =>
+            {
+                vzdalenost = Pole<ComboBox>(f, "cbVzdalenost").SelectedIndex;
+                kalibrace = Pole<NumericUpDown>(f, "numKalibrace").Value;
+                Klik(f, "btZpet");
+            }))
+                Klikni(m, "MenuVolbaServNast");
+            Assert.Equal(4, vzdalenost);
+            Assert.Equal(2M, kalibrace);
 
             m = new MainForm();
             Nacti(m, "14/0005");
