@@ -60,8 +60,8 @@ namespace SetCidlo
         private void button1_Click(object sender, EventArgs e)
         {
             // With HesloTyp.Docasne the old password is skipped. Otherwise its hash must equal
-            // HashHeslo.
-            if ((Program.TypHesla == Program.HesloTyp.Docasne) || (Program.HashHeslo == Program.HashHesla(tbPuvodni.Text)))
+            // HashHeslo, for a supervisor HashHeslo2 hashed with the "SU" prefix.
+            if ((Program.TypHesla == Program.HesloTyp.Docasne) || (Program.TypUzivatele == Program.UzivatelTyp.Supervisor ? Program.HashHeslo2 == Program.HashHesla("SU" + tbPuvodni.Text) : Program.HashHeslo == Program.HashHesla(tbPuvodni.Text)))
             {
                 // Nesouhlasí nové heslo se zadaným kontrolním
                 if (tbNove.Text != tbOpakuj.Text)

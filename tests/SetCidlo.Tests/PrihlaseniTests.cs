@@ -171,6 +171,15 @@ namespace SetCidlo.Tests
             Program.NactiJazyk();
             Assert.Equal(DialogResult.Cancel, Prihlas("stare12"));
             Assert.Equal(DialogResult.OK, Prihlas("nove123"));
+
+            // A supervisor's old password is his own, checked against HashHeslo2.
+            Program.HashHeslo2 = Program.HashHesla("SUtajne1");
+            Program.TypUzivatele = Program.UzivatelTyp.Supervisor;
+            Assert.Equal(texty.Text("InfoHesloByloZmeneno"), zmen("tajne1", "superheslo3", "superheslo3"));
+            Program.HashHeslo2 = "";
+            Program.NactiJazyk();
+            Assert.Equal(DialogResult.OK, Prihlas("superheslo3"));
+            Assert.Equal(Program.UzivatelTyp.Supervisor, Program.TypUzivatele);
         }
     }
 }
