@@ -155,6 +155,9 @@ namespace SetCidlo
                 CPocet += Data1[36] * 65535u;
                 CPocet += Data1[37] * 255u;
                 CPocet += Data1[38];
+                Rok = Data1[32];
+                Mesic = Data1[33];
+                Den = Data1[34];
                 // The count since the reset date is the running total minus the count saved at
                 // reset. It is shown only when byte 32 (the year) is nonzero, because zero means
                 // no reset date has been stored.
@@ -163,10 +166,12 @@ namespace SetCidlo
             }
             else
             {
-                // The labels are cleared so values from a previously read device do not stay on
-                // screen.
+                // The labels and the reset date and baseline that a write sends back are cleared
+                // so values from a previously read device do not stay.
                 lbCelkemOd.Text = "";
                 lbCelkemDatum.Text = "";
+                Rok = Mesic = Den = 0;
+                CPocet = 0;
             }
         }
 
@@ -257,6 +262,9 @@ namespace SetCidlo
                 CPocet += Data1[36] * 65535u;
                 CPocet += Data1[37] * 255u;
                 CPocet += Data1[38];
+                Rok = Data1[32];
+                Mesic = Data1[33];
+                Den = Data1[34];
                 lbCelkemOd.Text = (iCelkem - CPocet).ToString();
                 lbCelkemDatum.Text = DatumZPole(1, 32, 33, 34);
             }
@@ -264,6 +272,8 @@ namespace SetCidlo
             {
                 lbCelkemOd.Text = "";
                 lbCelkemDatum.Text = "";
+                Rok = Mesic = Den = 0;
+                CPocet = 0;
             }
             // The sensor thresholds are 16-bit little-endian values in Data2 bytes 8 to 11.
             InverzeSnimani = (Data2[12] == 1);
@@ -403,6 +413,7 @@ namespace SetCidlo
             lbCelkem.Text = Pocet.ToString();
 
             FormNaplnitNum();
+            NastavPovoleniEditace(this, null);
         }
         
 
@@ -470,6 +481,13 @@ namespace SetCidlo
                 CPocet += Data1[37] * 255u;
                 CPocet += Data1[38];
                 lbCelkemOd.Text = (iCelkem - CPocet).ToString();
+            }
+            else
+            {
+                lbCelkemOd.Text = "";
+                lbCelkemDatum.Text = "";
+                Rok = Mesic = Den = 0;
+                CPocet = 0;
             }
 
             NastavPovoleniEditace(this, null);
@@ -550,6 +568,13 @@ namespace SetCidlo
                 CPocet += Data1[37] * 255u;
                 CPocet += Data1[38];
                 lbCelkemOd.Text = (iCelkem - CPocet).ToString();
+            }
+            else
+            {
+                lbCelkemOd.Text = "";
+                lbCelkemDatum.Text = "";
+                Rok = Mesic = Den = 0;
+                CPocet = 0;
             }
             InverzeSnimani = (Data2[12] == 1);
             SenzorOff = Data2[8] + (Data2[9] * 256);

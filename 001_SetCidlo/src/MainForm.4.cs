@@ -148,6 +148,23 @@ namespace SetCidlo
                     lbPooplachZpozdeni.Enabled = false;
                     grpPredoplPoopl.Enabled = false;
                 }
+                else if (TypCidla == 112 || TypCidla == 113 || TypCidla == 62 || TypCidla == 63 || TypCidla == 58 || TypCidla == 59)
+                {
+                    // M673C family: DekodujM673C shows the sensor function, signalling, pre/post
+                    // flush and automatic flush lengths, and PripravDataM673C writes them.
+                    cbSignalizace.Enabled = true;
+                    cbFunkceCidla.Enabled = true;
+                    lbZpusobSignalizace.Enabled = true;
+                    lbFunkceCidla.Enabled = true;
+                    grpSignalizace.Enabled = true;
+                    lbAutSplachCasDelka.Enabled = true;
+                    lbAutSplachPocetDelka.Enabled = true;
+                    lbAutSplachPocetZpozdeni.Enabled = true;
+                    lbPredoplach.Enabled = true;
+                    lbPooplach.Enabled = true;
+                    lbPooplachZpozdeni.Enabled = true;
+                    grpPredoplPoopl.Enabled = true;
+                }
                 // This runs after the per-model settings so that its disables override the enables
                 // set above.
                 if ((int)Program.TypHesla == (int)Program.HesloTyp.BezHesla)

@@ -296,6 +296,16 @@ namespace SetCidlo
                     // MenuServis_Click, so they stay valid until the next read.
                     TypCidla = Data1[0];
                     VerzeSW = Data1[1];
+                    // DekodujM673C hides these and shows the valve test; any other type starts
+                    // from them as on a fresh start.
+                    chbPredoplach.Visible = true;
+                    chbPooplach.Visible = true;
+                    chbAutSplachCas.Visible = true;
+                    chbAutSplachPocet.Visible = true;
+                    numCitlivost.Visible = true;
+                    lbVyrovnaiCitl.Text = Texty.Text("LabelVyrovnaniCitl");
+                    btOtevri.Visible = false;
+                    btZavri.Visible = false;
                     // 0x80 is tested on its own before the else-if chain; it falls through all
                     // later branches, so only its decoder and message run.
                     if (TypCidla == 0x80)

@@ -86,6 +86,30 @@ namespace SetCidlo.Tests
         }
 
         [Fact]
+        public void NacteniPoSobe_DruhyTypJakoPoStartu()
+        {
+            Func<MainForm, string, bool> viditelne = (o, pole) => Pole<bool>(Prvek<Control>(o, pole), "is_visible");
+            Func<string, byte[]> datum = serial => Enumerable.Range(32, 7).Select(a => Pamet(serial, a)).ToArray();
+            MainForm m = new MainForm();
+            Program.TypHesla = Program.HesloTyp.Platne;
+            Nacti(m, "14/0001");
+            Nacti(m, "14/0005");
+            Assert.True(Prvek<Control>(m, "cbSignalizace").Enabled && Prvek<Control>(m, "cbFunkceCidla").Enabled && Prvek<Control>(m, "numPooplachDelka").Enabled);
+            Nacti(m, "14/0002");
+            Assert.True(viditelne(m, "numCitlivost") && viditelne(m, "chbPredoplach") && viditelne(m, "chbAutSplachPocet"));
+            Assert.False(viditelne(m, "btOtevri") || viditelne(m, "btZavri"));
+
+            byte[] m673b = datum("14/0003");
+            Nacti(m, "14/0003");
+            Zapis(m, "14/0003");
+            Assert.Equal(m673b, datum("14/0003"));
+            Nacti(m, "14/0004");
+            Assert.Equal("", Text(m, "lbCelkemOd") + Text(m, "lbCelkemDatum"));
+            Zapis(m, "14/0004");
+            Assert.Equal(new byte[7], datum("14/0004"));
+        }
+
+        [Fact]
         public void VyberAdapteru_PodleRoleABezAdapteru()
         {
             string[] nabidka = null;
