@@ -89,7 +89,6 @@ namespace SetCidlo.Tests
         public void NacteniPoSobe_DruhyTypJakoPoStartu()
         {
             Func<MainForm, string, bool> viditelne = (o, pole) => Pole<bool>(Prvek<Control>(o, pole), "is_visible");
-            Func<string, byte[]> datum = serial => Enumerable.Range(32, 7).Select(a => Pamet(serial, a)).ToArray();
             MainForm m = new MainForm();
             Program.TypHesla = Program.HesloTyp.Platne;
             Nacti(m, "14/0001");
@@ -99,14 +98,14 @@ namespace SetCidlo.Tests
             Assert.True(viditelne(m, "numCitlivost") && viditelne(m, "chbPredoplach") && viditelne(m, "chbAutSplachPocet"));
             Assert.False(viditelne(m, "btOtevri") || viditelne(m, "btZavri"));
 
-            byte[] m673b = datum("14/0003");
+            byte[] m673b = Bajty("14/0003", 32, 7);
             Nacti(m, "14/0003");
             Zapis(m, "14/0003");
-            Assert.Equal(m673b, datum("14/0003"));
+            Assert.Equal(m673b, Bajty("14/0003", 32, 7));
             Nacti(m, "14/0004");
             Assert.Equal("", Text(m, "lbCelkemOd") + Text(m, "lbCelkemDatum"));
             Zapis(m, "14/0004");
-            Assert.Equal(new byte[7], datum("14/0004"));
+            Assert.Equal(new byte[7], Bajty("14/0004", 32, 7));
         }
 
         [Fact]
@@ -162,11 +161,11 @@ namespace SetCidlo.Tests
                 string celkem = Text(m, "lbCelkem");
                 // Addresses past the layout (M152x ends at 38, the others at 60) keep their bytes.
                 int konec = serial == "14/0001" ? 39 : 61;
-                byte[] zbytek = Enumerable.Range(konec, 64 - konec).Select(a => Pamet(serial, a)).ToArray();
+                byte[] zbytek = Bajty(serial, konec, 64 - konec);
                 Prvek<NumericUpDown>(m, "numKonec").Value = 8M;
                 Prvek<NumericUpDown>(m, "numAutCas").Value = 30M;
                 Assert.Equal(new[] { zapsano }, Zapis(m, serial == "14/0005" ? null : serial));
-                Assert.Equal(zbytek, Enumerable.Range(konec, 64 - konec).Select(a => Pamet(serial, a)));
+                Assert.Equal(zbytek, Bajty(serial, konec, 64 - konec));
                 m = new MainForm();
                 Nacti(m, serial);
                 Assert.Equal(8M, Cislo(m, "numKonec"));
@@ -196,7 +195,7 @@ namespace SetCidlo.Tests
             Klikni(m, "btClear");
             Assert.Equal("0", Text(m, "lbCelkemOd"));
             Zapis(m, "14/0002");
-            Assert.Equal(new byte[] { 0, 1, 1, 245 }, new[] { 35, 36, 37, 38 }.Select(a => Pamet("14/0002", a)));
+            Assert.Equal(new byte[] { 0, 1, 1, 245 }, Bajty("14/0002", 35, 4));
 
             ZmenPamet("14/0002", 48 + 20, 0x10, 0x02);
             m = new MainForm();

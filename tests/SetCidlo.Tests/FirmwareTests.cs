@@ -20,11 +20,6 @@ namespace SetCidlo.Tests
             return Otevri("super12");
         }
 
-        byte[] Bajty(string serial, int od, int pocet)
-        {
-            return Enumerable.Range(od, pocet).Select(a => Pamet(serial, a)).ToArray();
-        }
-
         [Fact]
         public void J8_ServisniNastaveniPodleTypu()
         {

@@ -176,6 +176,12 @@ namespace SetCidlo.Tests
             return Convert.ToByte(Radek(serial).Split(' ')[2].Substring(2 * adresa, 2), 16);
         }
 
+        /// <summary>A run of a device's memory, as the devices file holds it.</summary>
+        protected byte[] Bajty(string serial, int od, int pocet)
+        {
+            return Enumerable.Range(od, pocet).Select(a => Pamet(serial, a)).ToArray();
+        }
+
         /// <summary>Chooses the adapter with this serial number in FormVyberDriver.</summary>
         protected static Action<FormVyberDriver> Adapter(string serial)
         {
