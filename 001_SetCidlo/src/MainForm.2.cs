@@ -173,6 +173,8 @@ namespace SetCidlo
                 Rok = Mesic = Den = 0;
                 CPocet = 0;
             }
+
+            NastavPovoleniEditace(this, null);
         }
 
         // Dekodovani obsahu pole dat na M673B
@@ -281,6 +283,8 @@ namespace SetCidlo
             SenzorON = Data2[10] + (Data2[11] * 256);
             // Bits 5 to 7 of Data2[7] give a power factor from 0 to 7. Example: 0xA0 gives 5.
             Vykon = ((Data2[7] & 0xe0) >> 5); // Uloziste pro koeficient vykonu "palce"
+
+            NastavPovoleniEditace(this, null);
         }
 
         // Dekodovani obsahu pole dat na T001C
@@ -580,6 +584,8 @@ namespace SetCidlo
             SenzorOff = Data2[8] + (Data2[9] * 256);
             SenzorON = Data2[10] + (Data2[11] * 256);
             Vykon = ((Data2[7] & 0xe0) >> 5); // Uloziste pro koeficient vykonu "palce"
+
+            NastavPovoleniEditace(this, null);
         }
 
         // Zapis dat danych do pole M673

@@ -106,6 +106,13 @@ namespace SetCidlo.Tests
             Assert.Equal("", Text(m, "lbCelkemOd") + Text(m, "lbCelkemDatum"));
             Zapis(m, "14/0004");
             Assert.Equal(new byte[7], Bajty("14/0004", 32, 7));
+
+            // An M673 with the M1524's valve type and check boxes: no CheckedChanged fires.
+            foreach (int adresa in new[] { 7, 12, 19, 22, 27, 29 })
+                ZmenPamet("14/0002", adresa, Pamet("14/0001", adresa));
+            Nacti(m, "14/0001");
+            Nacti(m, "14/0002");
+            Assert.True(Prvek<Control>(m, "cbFunkceCidla").Enabled && Prvek<Control>(m, "grpPredoplPoopl").Enabled);
         }
 
         [Fact]
