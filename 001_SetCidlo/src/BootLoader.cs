@@ -92,12 +92,11 @@ namespace SetCidlo
         }
         public bool NastavAdresuFlash(int adresa)
         {
-            string txt = "";
-            // The address goes out as two characters, high byte then low, so 0x1234 sends 0x12
-            // then 0x34.
-            txt += "WA" +
-                System.Convert.ToChar(adresa / 256) +
-                System.Convert.ToChar(adresa % 256);                // LSB
+            // The address goes out as two bytes, high byte then low, so 0x1234 sends 0x12 then
+            // 0x34; bytes, because the driver sends a string as ASCII and loses 0x80 and above.
+            byte[] txt = { (byte)'W', (byte)'A',
+                (byte)(adresa / 256),
+                (byte)(adresa % 256) };                // LSB
             UInt32 PoctetRX = 0, PoctetBytuTX = 0;
             string txt1 = "";
             bool OK = false;

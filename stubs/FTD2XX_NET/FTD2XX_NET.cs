@@ -150,7 +150,8 @@ namespace FTD2XX_NET
 
         public FT_STATUS Write(string data, Int32 pocet, ref UInt32 zapsano)
         {
-            return Write(data.Select(c => (byte)c).ToArray(), pocet, ref zapsano);
+            // As the driver does, a string goes out as ASCII: a character above 0x7F becomes '?'.
+            return Write(Encoding.ASCII.GetBytes(data), pocet, ref zapsano);
         }
 
         public FT_STATUS Write(byte[] data, Int32 pocet, ref UInt32 zapsano)
