@@ -148,12 +148,11 @@ namespace SetCidlo
             lbCelkem.Text = iCelkem.ToString();
             if (Data1[32] != 0)
             {
-                // The reset counter is read with weights 16777215, 65535 and 255 rather than
-                // powers of 256. PripravDataM673 splits CPocet back using the same weights, so a
-                // value round-trips only while both sides use the same numbers.
-                CPocet = Data1[35] * 16777215u;
-                CPocet += Data1[36] * 65535u;
-                CPocet += Data1[37] * 255u;
+                // The reset counter is four bytes, most significant first. PripravDataM673
+                // splits CPocet back the same way, so every value round-trips.
+                CPocet = Data1[35] * 16777216u;
+                CPocet += Data1[36] * 65536u;
+                CPocet += Data1[37] * 256u;
                 CPocet += Data1[38];
                 Rok = Data1[32];
                 Mesic = Data1[33];
@@ -260,9 +259,9 @@ namespace SetCidlo
             Celkem = (UInt32)iCelkem;
             if (Data1[32] != 0)
             {
-                CPocet = Data1[35] * 16777215u;
-                CPocet += Data1[36] * 65535u;
-                CPocet += Data1[37] * 255u;
+                CPocet = Data1[35] * 16777216u;
+                CPocet += Data1[36] * 65536u;
+                CPocet += Data1[37] * 256u;
                 CPocet += Data1[38];
                 Rok = Data1[32];
                 Mesic = Data1[33];
@@ -480,9 +479,9 @@ namespace SetCidlo
                 lbCelkemDatum.Text = Den.ToString() + "." + Mesic.ToString() + ".20" + Rok.ToString().PadLeft(2, '0') + " " + Hodina.ToString().PadLeft(2, '0')
                         + ":" + Minuta.ToString().PadLeft(2, '0') + ":" + Sekunda.ToString().PadLeft(2, '0');
                 
-                CPocet = Data1[35] * 16777215u;
-                CPocet += Data1[36] * 65535u;
-                CPocet += Data1[37] * 255u;
+                CPocet = Data1[35] * 16777216u;
+                CPocet += Data1[36] * 65536u;
+                CPocet += Data1[37] * 256u;
                 CPocet += Data1[38];
                 lbCelkemOd.Text = (iCelkem - CPocet).ToString();
             }
@@ -567,9 +566,9 @@ namespace SetCidlo
                 Den = Data1[34];
                 lbCelkemDatum.Text = Den.ToString() + "." + Mesic.ToString() + ".20" + Rok.ToString().PadLeft(2, '0') + " " + Hodina.ToString().PadLeft(2, '0') 
                         + ":" + Minuta.ToString().PadLeft(2, '0') + ":" + Sekunda.ToString().PadLeft(2, '0');
-                CPocet = Data1[35] * 16777215u;
-                CPocet += Data1[36] * 65535u;
-                CPocet += Data1[37] * 255u;
+                CPocet = Data1[35] * 16777216u;
+                CPocet += Data1[36] * 65536u;
+                CPocet += Data1[37] * 256u;
                 CPocet += Data1[38];
                 lbCelkemOd.Text = (iCelkem - CPocet).ToString();
             }
@@ -630,16 +629,15 @@ namespace SetCidlo
             DataOdeslat[32] = Rok;                                       // datum
             DataOdeslat[33] = Mesic;                                     // datum
             DataOdeslat[34] = Den;                                       // datum
-            // CPocet is split with the same 16777215, 65535 and 255 weights used when it was read,
-            // so the same bytes come back. Each part must be at most 255, otherwise Convert.ToByte
-            // throws.
+            // CPocet is split into four bytes, most significant first, as it is read, so the same
+            // bytes come back.
             UInt32 iPocet = CPocet;                                        // Bude se rozebirat na bajty
-            DataOdeslat[35] = Convert.ToByte(iPocet / 16777215);                // Pocet
-            iPocet = iPocet % 16777215;
-            DataOdeslat[36] = Convert.ToByte(iPocet / 65535);                   // Pocet
-            iPocet = iPocet % 65535;
-            DataOdeslat[37] = Convert.ToByte(iPocet / 255);                     // Pocet
-            DataOdeslat[38] = Convert.ToByte(iPocet % 255);                     // Pocet
+            DataOdeslat[35] = Convert.ToByte(iPocet / 16777216);                // Pocet
+            iPocet = iPocet % 16777216;
+            DataOdeslat[36] = Convert.ToByte(iPocet / 65536);                   // Pocet
+            iPocet = iPocet % 65536;
+            DataOdeslat[37] = Convert.ToByte(iPocet / 256);                     // Pocet
+            DataOdeslat[38] = Convert.ToByte(iPocet % 256);                     // Pocet
             DataOdeslat[39] = Convert.ToByte(cbFunkceCidla.SelectedIndex);       // Mod cidla
             DataOdeslat[40] = Program.WordToByte((UInt16)(numAutPocetZpozdeni.Value * 1000), false); // Automat zpozdeni 
             DataOdeslat[41] = Program.WordToByte((UInt16)(numAutPocetZpozdeni.Value * 1000), true); // Automat zpozdeni 

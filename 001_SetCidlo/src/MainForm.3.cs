@@ -78,17 +78,15 @@ namespace SetCidlo
             DataOdeslat[32] = Convert.ToByte(Rok);
             DataOdeslat[33] = Convert.ToByte(Mesic);
             DataOdeslat[34] = Convert.ToByte(Den);
-            // The counter is split with divisors 16777215, 65535 and 255 rather than powers of
-            // two. For example, 70000 gives 0, then 1 with remainder 4465, then 17 and 130. The
-            // device must read these four bytes with the same divisors. Convert.ToByte throws
-            // OverflowException if any quotient exceeds 255.
+            // The counter is split into four bytes, most significant first, as the decoders read
+            // it. For example, 70000 gives 0, 1, 17 and 112.
             UInt32 cidloPocet = CPocet;
-            DataOdeslat[35] = Convert.ToByte(cidloPocet / 16777215);
-            cidloPocet = cidloPocet % 16777215;
-            DataOdeslat[36] = Convert.ToByte(cidloPocet / 65535);
-            cidloPocet = cidloPocet % 65535;
-            DataOdeslat[37] = Convert.ToByte(cidloPocet / 255);
-            DataOdeslat[38] = Convert.ToByte(cidloPocet % 255);
+            DataOdeslat[35] = Convert.ToByte(cidloPocet / 16777216);
+            cidloPocet = cidloPocet % 16777216;
+            DataOdeslat[36] = Convert.ToByte(cidloPocet / 65536);
+            cidloPocet = cidloPocet % 65536;
+            DataOdeslat[37] = Convert.ToByte(cidloPocet / 256);
+            DataOdeslat[38] = Convert.ToByte(cidloPocet % 256);
             DataOdeslat[39] = Convert.ToByte(cbFunkceCidla.SelectedIndex);
             DataOdeslat[40] = Program.WordToByte((UInt16)(numAutPocetZpozdeni.Value * 1000), false);
             DataOdeslat[41] = Program.WordToByte((UInt16)(numAutPocetZpozdeni.Value * 1000), true);
@@ -339,14 +337,14 @@ namespace SetCidlo
             DataOdeslat[26] = Convert.ToByte(Mesic);
             DataOdeslat[27] = Convert.ToByte(Den);
             UInt32 cidloPocet = CPocet;
-            // The counter uses the same non-power-of-two split as in the other layouts, and the
-            // device must decode it the same way.
-            DataOdeslat[28] = Convert.ToByte(cidloPocet / 16777215);
-            cidloPocet = cidloPocet % 16777215;
-            DataOdeslat[29] = Convert.ToByte(cidloPocet / 65535);
-            cidloPocet = cidloPocet % 65535;
-            DataOdeslat[30] = Convert.ToByte(cidloPocet / 255);
-            DataOdeslat[31] = Convert.ToByte(cidloPocet % 255);
+            // The counter is split into four bytes, most significant first, as in the other
+            // layouts.
+            DataOdeslat[28] = Convert.ToByte(cidloPocet / 16777216);
+            cidloPocet = cidloPocet % 16777216;
+            DataOdeslat[29] = Convert.ToByte(cidloPocet / 65536);
+            cidloPocet = cidloPocet % 65536;
+            DataOdeslat[30] = Convert.ToByte(cidloPocet / 256);
+            DataOdeslat[31] = Convert.ToByte(cidloPocet % 256);
             ZapisUsbData();
         }
 
@@ -393,12 +391,12 @@ namespace SetCidlo
             DataOdeslat[33] = Convert.ToByte(Mesic);
             DataOdeslat[34] = Convert.ToByte(Den);
             UInt32 cidloPocet = CPocet;
-            DataOdeslat[35] = Convert.ToByte(cidloPocet / 16777215);
-            cidloPocet = cidloPocet % 16777215;
-            DataOdeslat[36] = Convert.ToByte(cidloPocet / 65535);
-            cidloPocet = cidloPocet % 65535;
-            DataOdeslat[37] = Convert.ToByte(cidloPocet / 255);
-            DataOdeslat[38] = Convert.ToByte(cidloPocet % 255);
+            DataOdeslat[35] = Convert.ToByte(cidloPocet / 16777216);
+            cidloPocet = cidloPocet % 16777216;
+            DataOdeslat[36] = Convert.ToByte(cidloPocet / 65536);
+            cidloPocet = cidloPocet % 65536;
+            DataOdeslat[37] = Convert.ToByte(cidloPocet / 256);
+            DataOdeslat[38] = Convert.ToByte(cidloPocet % 256);
             DataOdeslat[39] = Convert.ToByte(cbFunkceCidla.SelectedIndex);
             DataOdeslat[40] = Program.WordToByte((UInt16)(numAutPocetZpozdeni.Value * 1070), false);
             DataOdeslat[41] = Program.WordToByte((UInt16)(numAutPocetZpozdeni.Value * 1070), true);

@@ -202,13 +202,25 @@ namespace SetCidlo.Tests
             Klikni(m, "btClear");
             Assert.Equal("0", Text(m, "lbCelkemOd"));
             Zapis(m, "14/0002");
-            Assert.Equal(new byte[] { 0, 1, 1, 245 }, Bajty("14/0002", 35, 4));
+            Assert.Equal(new byte[] { 0, 1, 1, 243 }, Bajty("14/0002", 35, 4));
 
             ZmenPamet("14/0002", 48 + 20, 0x10, 0x02);
             m = new MainForm();
             Nacti(m, "14/0002");
             Assert.Equal("28", Text(m, "lbCelkemOd"));
             Assert.StartsWith(DateTime.Today.ToString("dd.MM.yyyy"), Text(m, "lbCelkemDatum"));
+
+            // A counter of 65300 is reset and written in each of the other layouts.
+            foreach (string serial in new[] { "14/0003", "14/0001", "14/0004" })
+            {
+                ZmenPamet(serial, serial == "14/0001" ? 52 : 66, 0x14, 0xFF);
+                m = new MainForm();
+                Nacti(m, serial);
+                Klikni(m, "btClear");
+                Assert.Equal(new[] { texty.Text("InfoDataBylaZapsanaText") }, Zapis(m, serial));
+                Nacti(m, serial);
+                Assert.Equal("0", Text(m, "lbCelkemOd"));
+            }
         }
 
         [Fact]
