@@ -130,8 +130,8 @@ namespace SetCidlo
             Senzory.Add(new DefSenzor("M1525B", 61, 1, false, false, DefSenzor.Dekoduj.DM152XB));
             Senzory.Add(new DefSenzor("M1524C", 62, 2, true,true, DefSenzor.Dekoduj.DM673C));
             Senzory.Add(new DefSenzor("M1525C", 63, 2, true, true, DefSenzor.Dekoduj.DM673C));
-            Senzory.Add(new DefSenzor("M1524C2", 59, 2, true, true, DefSenzor.Dekoduj.DM673C));
-            Senzory.Add(new DefSenzor("M1525C2", 58, 2, true, true, DefSenzor.Dekoduj.DM673C));
+            Senzory.Add(new DefSenzor("M1524C2", 58, 2, true, true, DefSenzor.Dekoduj.DM673C));
+            Senzory.Add(new DefSenzor("M1525C2", 59, 2, true, true, DefSenzor.Dekoduj.DM673C));
             Senzory.Add(new DefSenzor("M673", 16, 0, false, false, DefSenzor.Dekoduj.DM673));
             Senzory.Add(new DefSenzor("M673B", 17, 1, false, false, DefSenzor.Dekoduj.DM673B));
             Senzory.Add(new DefSenzor("M673C", 112, 2,  true, true, DefSenzor.Dekoduj.DM673C));

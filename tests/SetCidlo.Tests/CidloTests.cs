@@ -83,6 +83,12 @@ namespace SetCidlo.Tests
             Assert.Equal(3M, Cislo(m, "TL_nuMaleSplA101"));
             Assert.Equal(5M, Cislo(m, "TL_nuPocAutSplachDelka"));
             Assert.Equal(Color.FromArgb(0, 0, 255).ToArgb(), Prvek<Label>(m, "TL_lbColorTrvale").BackColor.ToArgb());
+
+            // Type 58 is the M1524C2, as Program.KodTypuCidla names it.
+            ZmenPamet("14/0005", 0, 58);
+            m = new MainForm();
+            Nacti(m, "14/0005");
+            Assert.Equal("M1524C2", Text(m, "lbTyp"));
         }
 
         [Fact]
