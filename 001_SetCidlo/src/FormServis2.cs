@@ -205,8 +205,8 @@ namespace SetCidlo
                     cbInterval.SelectedItem = item;
             }
             // Register 44 holds millivolts, so 5200 shows as 5.2. A stored value outside the
-            // control's 5–10 range makes this assignment throw.
-            numSTOP.Value = (decimal)Vypnuti / (decimal)1000;
+            // control's 5–10 range shows as the nearer end of it.
+            numSTOP.Value = Math.Min(numSTOP.Maximum, Math.Max(numSTOP.Minimum, (decimal)Vypnuti / (decimal)1000));
             // This block must stay last, because the version branch above re-enables these
             // controls for every user level.
             if (Program.TypHesla == Program.HesloTyp.BezHesla) // bez hesla
@@ -263,10 +263,11 @@ namespace SetCidlo
             HB = (byte)((int)((decimal)(numSTOP.Value) * 1000) >> 8);
             LB = (byte)((int)((decimal)(numSTOP.Value) * 1000) & 0xFF);
 
-            // Both boxes need a selection here. btZapis is enabled only after a successful read
-            // has filled them from the device.
-            Vykon = (int)((ListItem)cbVykon.SelectedItem).Value;
-            ushort casovani = (UInt16)((ListItem)cbInterval.SelectedItem).Value;
+            // btZapis is enabled only after a successful read. A box left with no selection, because
+            // the device holds a value that its list lacks, writes back the value read.
+            if (cbVykon.SelectedItem != null)
+                Vykon = (int)((ListItem)cbVykon.SelectedItem).Value;
+            ushort casovani = (UInt16)(cbInterval.SelectedItem == null ? Casovani : ((ListItem)cbInterval.SelectedItem).Value);
 
             // A failed write does not stop the sequence. Every register is still attempted, and
             // chyba only records that at least one write failed.

@@ -240,8 +240,8 @@ namespace SetCidlo
                                 myFtdiDevice.Write(DataOdeslat, 4, ref ftBytesWritten);
                                 Thread.Sleep(10);
 
-                                // ftBytesRead is not checked, so a short reply leaves older bytes
-                                // in Data1 that are then decoded as if fresh.
+                                // A short reply would leave older bytes in Data1, so it counts as
+                                // no answer.
                                 ftStatus = myFtdiDevice.Read(Data1, 64, ref ftBytesRead);
 
                                 if (myFtdiDevice.IsOpen == true)
@@ -249,7 +249,12 @@ namespace SetCidlo
                                     myFtdiDevice.Close();
                                 }
                                 this.Cursor = Cursors.Default;
-                                nacteno = true;
+                                nacteno = ftBytesRead == 64;
+                                if (!nacteno)
+                                {
+                                    FormDialog form = new FormDialog(Texty.Text("ChybaKom"), Texty.Text("ChybaKomNadpis"), Texty.Text("BtnOK"));
+                                    form.ShowDialog();
+                                }
 
                                 
                             }
@@ -269,6 +274,7 @@ namespace SetCidlo
                 }
                 else
                 {
+                    USBSN = USBForm.SN;
                     FormCteniDat form = new FormCteniDat();
                     form.SN = USBForm.SN;
                     if (form.ShowDialog() == DialogResult.OK)
@@ -544,11 +550,11 @@ namespace SetCidlo
                     else if (VerzeSW == 60)
                     {
                         formServis.V50 = false;
-                        if (SenzorOff == 250) formServis.delkaIndex = 0;
+                        if (SenzorOff == 280) formServis.delkaIndex = 0;
                         if (SenzorOff == 200) formServis.delkaIndex = 1;
                         if (SenzorOff == 150) formServis.delkaIndex = 2;
                         if (SenzorOff == 108) formServis.delkaIndex = 3;
-                        if (SenzorOff == 70) formServis.delkaIndex = 4;
+                        if (SenzorOff == 50) formServis.delkaIndex = 4;
                     }
                     else if (VerzeSW == 59)
                     {
@@ -558,6 +564,15 @@ namespace SetCidlo
                         if (SenzorOff == 900) formServis.delkaIndex = 2;
                         if (SenzorOff == 400) formServis.delkaIndex = 3;
                         if (SenzorOff == 100) formServis.delkaIndex = 4;
+                    }
+                    else if (VerzeSW == 58)
+                    {
+                        formServis.V50 = false;
+                        if (SenzorOff == 1200) formServis.delkaIndex = 0;
+                        if (SenzorOff == 1000) formServis.delkaIndex = 1;
+                        if (SenzorOff == 700) formServis.delkaIndex = 2;
+                        if (SenzorOff == 500) formServis.delkaIndex = 3;
+                        if (SenzorOff == 400) formServis.delkaIndex = 4;
                     }
                     else
                     {

@@ -432,7 +432,8 @@ namespace SetCidlo
                     {
                         myFtdiDevice.Close();
                     }
-                    UsbDataOK = true;
+                    // Both bytes of the word must have come, else nothing was read.
+                    UsbDataOK = ftStatus == FTDI.FT_STATUS.FT_OK && RxBytes == 2;
                 }
 
             }
@@ -499,7 +500,7 @@ namespace SetCidlo
                     {
                         myFtdiDevice.Close();
                     }
-                    UsbDataOK = true;
+                    UsbDataOK = ftStatus == FTDI.FT_STATUS.FT_OK && RxBytes > 0;
                 }
 
             }
@@ -572,7 +573,7 @@ namespace SetCidlo
                     {
                         myFtdiDevice.Close();
                     }
-                    UsbDataOK = true;
+                    UsbDataOK = ftStatus == FTDI.FT_STATUS.FT_OK && RxBytes > 0;
                 }
             }
             return ByteArray[0];
@@ -645,7 +646,7 @@ namespace SetCidlo
                     {
                         myFtdiDevice.Close();
                     }
-                    UsbDataOK = true;
+                    UsbDataOK = ftStatus == FTDI.FT_STATUS.FT_OK && RxBytes > 0;
                 }
             }
             return ByteArray[0];

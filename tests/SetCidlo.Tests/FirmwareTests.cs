@@ -57,6 +57,22 @@ namespace SetCidlo.Tests
             Assert.Equal(4, vzdalenost);
             Assert.Equal(2M, kalibrace);
 
+            // Firmware 6.0 and 5.8 have distance tables of their own; the chosen step comes back too.
+            ZmenPamet("14/0003", 1, 58);
+            foreach (string serial in new[] { "14/0004", "14/0003" })
+            {
+                m = new MainForm();
+                Nacti(m, serial);
+                using (new Okna().Odpoved<FormServis>(f => { Pole<ComboBox>(f, "cbVzdalenost").SelectedIndex = 4; Klik(f, "btOK"); }))
+                    Klikni(m, "MenuVolbaServNast");
+                Zapis(m, serial);
+                m = new MainForm();
+                Nacti(m, serial);
+                using (new Okna().Odpoved<FormServis>(f => { vzdalenost = Pole<ComboBox>(f, "cbVzdalenost").SelectedIndex; Klik(f, "btZpet"); }))
+                    Klikni(m, "MenuVolbaServNast");
+                Assert.Equal(4, vzdalenost);
+            }
+
             m = new MainForm();
             Nacti(m, "14/0005");
             decimal napeti = 0;
@@ -76,6 +92,36 @@ namespace SetCidlo.Tests
             Assert.Equal(2, vzdalenost);
             Assert.Equal(5.2M, napeti);
             Assert.Equal(new byte[] { 0x00, 0x0C, 0x00, 0x08 }, Bajty("14/0005", 48, 4));
+
+            // A voltage outside 5-10 V and an interval that the list lacks, then a sensor that stops answering.
+            ZmenPamet("14/0005", 44, 0, 0);
+            ZmenPamet("14/0005", 55, 0xE8, 0x03);
+            using (Okna okna = new Okna().Odpoved<FormServis2>(f =>
+            {
+                Klik(f, "btNacist");
+                napeti = Pole<NumericUpDown>(f, "numSTOP").Value;
+                Klik(f, "btZapis");
+                Assert.Equal(new byte[] { 0xE8, 0x03 }, Bajty("14/0005", 55, 2));
+                File.WriteAllText(Zarizeni, File.ReadAllText(Zarizeni).Replace(Radek("14/0005"), "M673C 14/0005 -"));
+                Klik(f, "btNacist");
+                Klik(f, "btZpet");
+            }))
+            {
+                Klikni(m, "MenuVolbaServNast");
+                Assert.Equal(new[] { texty.Text("InfoDataBylaNactenaText"), texty.Text("InfoDataBylaZapsanaText"), texty.Text("ChybaCteniDat") }, okna.Zpravy);
+            }
+            Assert.Equal(5M, napeti);
+
+            // A supervisor reads an M673C through another adapter: service talks to that adapter.
+            Program.TypUzivatele = Program.UzivatelTyp.Supervisor;
+            ZmenPamet("DK000001", 0, 0x70);
+            m = new MainForm();
+            Nacti(m, "DK000001");
+            using (Okna okna = new Okna().Odpoved<FormServis2>(f => { Klik(f, "btNacist"); Klik(f, "btZpet"); }))
+            {
+                Klikni(m, "MenuVolbaServNast");
+                Assert.Equal(new[] { texty.Text("InfoDataBylaNactenaText") }, okna.Zpravy);
+            }
 
             m = new MainForm();
             Nacti(m, "14/0001");
