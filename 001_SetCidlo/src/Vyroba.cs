@@ -61,6 +61,8 @@ namespace SetCidlo
             nbSerial.Value= Convert.ToInt16(Program.VyrobaSN);
             nbUSBPrefix.Value = Convert.ToInt16(Program.VyrobaPrefix);
 
+            // A stored type that the list lacks leaves the first type chosen.
+            cbTyp.SelectedIndex = 0;
             for (int n=0; n < cbTyp.Items.Count; n++)
             {
                 if (Convert.ToInt16(((ComboBoxItem)cbTyp.Items[n]).Value) == Convert.ToInt16(Program.VyrobaTyp))
@@ -148,6 +150,7 @@ namespace SetCidlo
                         System.Threading.Thread.Sleep(5000);
 
                         Zarizeni.Close();
+                        USBOtevřeno = false;
 
                         tsLabel.Text = "Otvírám USB...";
                         this.Refresh();
@@ -179,8 +182,9 @@ namespace SetCidlo
                     this.Refresh();
                     Zarizeni.SetTimeouts(75, 75);
                     // Each poll sends "S", waits 40 ms and expects a full 14-byte reply. There are
-                    // at most 200 polls with a 75 ms read timeout.
-                    for (n=0; n < 200; n++)
+                    // at most 200 polls with a 75 ms read timeout, none when the adapter did not
+                    // open again.
+                    for (n=0; n < 200 && USBOtevřeno; n++)
                     {
                         // This keeps the form responsive during up to 200 blocking polls.
                         System.Windows.Forms.Application.DoEvents();
@@ -245,12 +249,22 @@ namespace SetCidlo
                             {
                                 MinBuffer[0] = Buffer[i];
                                 FTDIStatus = Zarizeni.Write(MinBuffer, 1, ref ByteCount);
+                                ZapisDat = ZapisDat && FTDIStatus == FTD2XX_NET.FTDI.FT_STATUS.FT_OK;
                                 System.Threading.Thread.Sleep(200);
                                 this.Refresh();
                             }
                         }
                     }
                     Zarizeni.Close();
+                    // No answer, or a byte not sent: nothing is counted or saved, and the form stays
+                    // open for another try.
+                    if (!ZapisDat)
+                    {
+                        tsLabel.Text = "Chyba!";
+                        FormDialog form = new FormDialog(Program.Texty("ChybaKom"), Program.Texty("ChybaKomNadpis"), Program.Texty("TlacitkoOK"));
+                        form.ShowDialog();
+                        return;
+                    }
                 }
                 else
                 {
@@ -258,8 +272,8 @@ namespace SetCidlo
                     MessageBox.Show("USB zařízení nekomunikuje", "USB zařízení", MessageBoxButtons.OK, MessageBoxIcon.Stop);
                 }
             }
-            // This runs whether or not anything was written. Raising the value above the control
-            // Maximum of 9999 throws.
+            // This runs after a write, or when no adapter was chosen or opened. Raising the value
+            // above the control Maximum of 9999 throws.
             if(cbAdd.Checked)   
                 nbSerial.Value++;
 

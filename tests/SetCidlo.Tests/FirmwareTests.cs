@@ -162,6 +162,21 @@ namespace SetCidlo.Tests
             Assert.Equal("000007", Prvek<Label>(m, "lbVyrCisloVylue").Text);
             Assert.Equal("5.3", Prvek<Label>(m, "lbVerze").Text);
             Assert.Equal("01.12.2026", Prvek<Label>(m, "lbDatVyrValue").Text);
+
+            // A stored type that the list lacks and a sensor that does not answer: an error, and the
+            // serial number stays.
+            File.AppendAllText(Zarizeni, "M673 99/0001 -\n");
+            Program.VyrobaTyp = "112";
+            using (Okna okna = new Okna().Odpoved<Vyroba>(f =>
+            {
+                Klik(f, "btOK");
+                Klik(f, "btZpet");
+            }).Odpoved(Adapter("99/0001")))
+            {
+                Klikni(vyroba, "MenuVolbaVyrNast");
+                Assert.Equal(new[] { Program.Texty("ChybaKom") }, okna.Zpravy);
+            }
+            Assert.Equal("8", Program.VyrobaSN);
         }
 
         [Fact]
