@@ -149,6 +149,7 @@ namespace SetCidlo
             this.btCancel = new System.Windows.Forms.Button();
             this.SuspendLayout();
 
+            this.cbJazyk.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbJazyk.FormattingEnabled = true;
             this.cbJazyk.Location = new System.Drawing.Point(13, 13);
             this.cbJazyk.Name = "cbJazyk";

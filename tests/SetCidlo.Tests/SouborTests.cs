@@ -97,6 +97,17 @@ namespace SetCidlo.Tests
                 Assert.DoesNotContain(Vsechny(m).OfType<GroupBox>(), g => g.Text == "");
                 Assert.DoesNotContain(Vsechny(Prvek<MenuStrip>(m, "menuStrip1")), p => p.Text == "");
             }
+
+            // A key typed into the list, where it takes typing, is no language: the dialog keeps the one chosen.
+            using (new Okna().Odpoved<FormVyberJazyka>(f =>
+            {
+                TextBox psani = Pole<TextBox>(Pole<ComboBox>(f, "cbJazyk"), "textbox_ctrl");
+                if (psani != null)
+                    Volej(psani, "OnKeyPress", new KeyPressEventArgs('k'));
+                Klik(f, "btOK");
+            }))
+                Klikni(m, "MenuVolbaJazyk");
+            Assert.Equal("cs-CZ", Program.JazykAplikace);
         }
 
         [Fact]
