@@ -186,7 +186,7 @@ namespace SetCidlo
             lbVerze.Text = ((Data1[1] / 10) + "." + (Data1[1] % 10));
             // The date is laid out as day, month and year in bytes 4, 3 and 2, and only the last
             // two digits of the year are stored, so ".20" is put in front of them.
-            lbDatVyrValue.Text = Data1[4].ToString().PadLeft(2, '0') + "." + Data1[3].ToString().PadLeft(2, '0') + ".20" + Data1[2].ToString();
+            lbDatVyrValue.Text = Data1[4].ToString().PadLeft(2, '0') + "." + Data1[3].ToString().PadLeft(2, '0') + ".20" + Data1[2].ToString().PadLeft(2, '0');
             // The serial number is a little-endian 16-bit value padded to six digits. Example:
             // bytes 0x39 and 0x30 give 12345, shown as 012345.
             lbVyrCisloVylue.Text = (Data1[5] + (Data1[6] * 256)).ToString().PadLeft(6, '0');
@@ -430,7 +430,7 @@ namespace SetCidlo
 
 
             lbVerze.Text = ((Data1[1] / 10) + "." + (Data1[1] % 10));
-            lbDatVyrValue.Text = Data1[4].ToString().PadLeft(2, '0') + "." + Data1[3].ToString().PadLeft(2, '0') + ".20" + Data1[2].ToString();
+            lbDatVyrValue.Text = Data1[4].ToString().PadLeft(2, '0') + "." + Data1[3].ToString().PadLeft(2, '0') + ".20" + Data1[2].ToString().PadLeft(2, '0');
             lbVyrCisloVylue.Text = (Data1[5] + (Data1[6] * 256)).ToString().PadLeft(6, '0');
             if (Data1[7] == 0)
                 cbVentil.SelectedIndex = 1;
@@ -505,7 +505,7 @@ namespace SetCidlo
 
 
             lbVerze.Text = ((Data1[1] / 10) + "." + (Data1[1] % 10));
-            lbDatVyrValue.Text = Data1[4].ToString().PadLeft(2, '0') + "." + Data1[3].ToString().PadLeft(2, '0') + ".20" + Data1[2].ToString();
+            lbDatVyrValue.Text = Data1[4].ToString().PadLeft(2, '0') + "." + Data1[3].ToString().PadLeft(2, '0') + ".20" + Data1[2].ToString().PadLeft(2, '0');
             lbVyrCisloVylue.Text = (Data1[5] + (Data1[6] * 256)).ToString().PadLeft(6, '0');
             if (Data1[7] == 0)
                 cbVentil.SelectedIndex = 1;

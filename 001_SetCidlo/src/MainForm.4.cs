@@ -228,13 +228,14 @@ namespace SetCidlo
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
         {
             bool Vysledek = false;
-            // F5 runs the same handler as the read menu item from anywhere in the form.
+            // F5 runs the same handler as the read menu item from anywhere in the form; every
+            // other key goes on to the form's own handling.
             if (keyData == Keys.F5) // Číst data
             {
                 MenuRead_Click(null, null);
                 Vysledek = true;
             }
-            return Vysledek;
+            return Vysledek || base.ProcessCmdKey(ref msg, keyData);
         }
 
         /// <summary>
@@ -266,8 +267,8 @@ namespace SetCidlo
        private string DatumZPole(int Pole, int Rok, int Mesic, int Den)
         {
             if (Pole == 1)
-                return Data1[Den].ToString().PadLeft(2, '0')+"."+Data1[Mesic].ToString().PadLeft(2, '0')+".20"+Data1[Rok].ToString();
-            return Data2[Den].ToString().PadLeft(2, '0') + "." + Data2[Mesic].ToString().PadLeft(2, '0')+".20" + Data2[Rok].ToString();
+                return Data1[Den].ToString().PadLeft(2, '0')+"."+Data1[Mesic].ToString().PadLeft(2, '0')+".20"+Data1[Rok].ToString().PadLeft(2, '0');
+            return Data2[Den].ToString().PadLeft(2, '0') + "." + Data2[Mesic].ToString().PadLeft(2, '0')+".20" + Data2[Rok].ToString().PadLeft(2, '0');
        }
 
        /// <summary>

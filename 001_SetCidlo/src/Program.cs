@@ -184,7 +184,15 @@ namespace SetCidlo
             if (File.Exists(souborNastaveni))
             {
                 XmlDocument xmldoc = new XmlDocument();
-                xmldoc.Load(souborNastaveni);
+                try
+                {
+                    xmldoc.Load(souborNastaveni);
+                }
+                catch (XmlException)
+                {
+                    // An empty or damaged file gives the defaults, as a missing one does.
+                    xmldoc.LoadXml("<Setup><Texts Language=\"cs-CZ\" /></Setup>");
+                }
                 XmlNode xmlRootNode = xmldoc.DocumentElement;                
                 foreach (XmlNode nd in xmlRootNode.ChildNodes)
                 {

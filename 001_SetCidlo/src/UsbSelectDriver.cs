@@ -62,6 +62,7 @@ namespace SetCidlo
                 _SN = Select.SN;
                 _Typ = Select.Typ;
             }
+            WinSel.Dispose();
             return Cancel;
         }
     }
