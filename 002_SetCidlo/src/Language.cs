@@ -42,7 +42,7 @@ namespace SetCidlo
             if (Klic == "SignalizaceIndex0") { if (Jazyk == "cs-CZ") { vystup = "Trvalý svit"; }; if (Jazyk == "en-US") { vystup = "Continuous light"; }; if (Jazyk == "ru-RU") { vystup = "Постоянный свет"; } ; if (Jazyk == "de-DE") { vystup = "Dauerlicht"; }; if (Jazyk == "fr-FR") { vystup = "Lumière continue"; }; if (Jazyk == "it-IT") { vystup = "Luce continua"; }; if (Jazyk == "hu-HU") { vystup = "Folyamatos fény"; }; };
             if (Klic == "SignalizaceIndex1") { if (Jazyk == "cs-CZ") { vystup = "Jeden záblesk"; }; if (Jazyk == "en-US") { vystup = "One flash"; }; if (Jazyk == "ru-RU") { vystup = "Oдна вспышка"; } ; if (Jazyk == "de-DE") { vystup = "Ein flash"; }; if (Jazyk == "fr-FR") { vystup = "Un éclair"; }; if (Jazyk == "it-IT") { vystup = "Un lampeggio"; }; if (Jazyk == "hu-HU") { vystup = "Egy villanás"; }; };
             if (Klic == "SignalizaceIndex2") { if (Jazyk == "cs-CZ") { vystup = "Blikání"; }; if (Jazyk == "en-US") { vystup = "Flashing"; }; if (Jazyk == "ru-RU") { vystup = "Мигание"; } ; if (Jazyk == "de-DE") { vystup = "Blinkt"; }; if (Jazyk == "fr-FR") { vystup = "Clignotant"; }; if (Jazyk == "it-IT") { vystup = "Lampeggiante"; }; if (Jazyk == "hu-HU") { vystup = "Villogó"; }; };
-            if (Klic == "SignalizaceIndex3") { if (Jazyk == "cs-CZ") { vystup = "Vypnuta"; }; if (Jazyk == "en-US") { vystup = "Off"; }; if (Jazyk == "ru-RU") { vystup = "Bыключение"; } ; if (Jazyk == "de-DE") { vystup = "Aus"; }; if (Jazyk == "fr-FR") { vystup = "Clignotant"; }; if (Jazyk == "it-IT") { vystup = "Speno"; }; if (Jazyk == "hu-HU") { vystup = "Kikapcsolása"; }; };
+            if (Klic == "SignalizaceIndex3") { if (Jazyk == "cs-CZ") { vystup = "Vypnuta"; }; if (Jazyk == "en-US") { vystup = "Off"; }; if (Jazyk == "ru-RU") { vystup = "Bыключение"; } ; if (Jazyk == "de-DE") { vystup = "Aus"; }; if (Jazyk == "fr-FR") { vystup = "Éteinte"; }; if (Jazyk == "it-IT") { vystup = "Speno"; }; if (Jazyk == "hu-HU") { vystup = "Kikapcsolása"; }; };
 
 
             // The build tag is inserted into the title when the method is called. With build =
@@ -806,9 +806,9 @@ namespace SetCidlo
                 if (Klic == "Heslo1") { vystup = "Password:"; };
                 if (Klic == "Konec") { vystup = "Exit"; };
                 if (Klic == "BezHesla") { vystup = "Login without password"; };
-                // This block has no PrihlaseniChybaNadpis entry, so that key returns "" for en-US.
                 // PrihlaseniChybaText and the two menu entries below hold the same strings as the
                 // Czech block.
+                if (Klic == "PrihlaseniChybaNadpis") { vystup = "System login"; };
                 if (Klic == "PrihlaseniChybaText") { vystup = "Neplatné heslo!"; };
                 if (Klic == "MenuZmenaHesla") { vystup = "Změna hesla"; };
                 if (Klic == "MenuDocasneHeslo") { vystup = "Dočasné heslo"; };
