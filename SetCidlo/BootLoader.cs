@@ -24,14 +24,14 @@ namespace SetCidlo
         /// </summary>
         public bool Synchronizuj()
         {
-            UInt32 PoctetRX = 0, PoctetBytuTX = 0;
+            UInt32 PocetRX = 0, PocetBytuTX = 0;
             string txt = "";
             bool Sync = false;
             Zarizeni.SetTimeouts(500, 500);
             for (int i = 0; i < 10; i++)
             {
-                Zarizeni.Write(" ", 1, ref PoctetBytuTX);  // " "
-                FTDIStatus = Zarizeni.Read(out txt, 1, ref PoctetRX);
+                Zarizeni.Write(" ", 1, ref PocetBytuTX);  // " "
+                FTDIStatus = Zarizeni.Read(out txt, 1, ref PocetRX);
                 if (FTDIStatus == FTDI.FT_STATUS.FT_OK && txt == "?")
                 {
                     Sync = true;
@@ -42,14 +42,14 @@ namespace SetCidlo
         }
         public bool JeBootloader()
         {
-            UInt32 PoctetRX = 0, PoctetBytuTX = 0;
+            UInt32 PocetRX = 0, PocetBytuTX = 0;
             string txt = "";
             bool Odpoved = false;
             Zarizeni.SetTimeouts(500, 500);
-            Zarizeni.Write("ID", 2, ref PoctetBytuTX);
+            Zarizeni.Write("ID", 2, ref PocetBytuTX);
             // The identity reply must be exactly six characters "EKBOOT"; a short read fails the
             // comparison.
-            FTDIStatus = Zarizeni.Read(out txt, 6, ref PoctetRX);
+            FTDIStatus = Zarizeni.Read(out txt, 6, ref PocetRX);
             if ((FTDIStatus == FTDI.FT_STATUS.FT_OK) && (txt == "EKBOOT"))
             {
                 Odpoved = true;
@@ -58,13 +58,13 @@ namespace SetCidlo
         }
         public bool VymazProcesor()
         {
-            UInt32 PoctetRX = 0, PoctetBytuTX = 0;
+            UInt32 PocetRX = 0, PocetBytuTX = 0;
             string txt = "";
             bool OK = false;
             Zarizeni.SetTimeouts(500, 500);
-            Zarizeni.Write("EF", 2, ref PoctetBytuTX);
+            Zarizeni.Write("EF", 2, ref PocetBytuTX);
             // Erase and address commands both count only a carriage return as acknowledgement.
-            FTDIStatus = Zarizeni.Read(out txt, 1, ref PoctetRX);
+            FTDIStatus = Zarizeni.Read(out txt, 1, ref PocetRX);
             if ((FTDIStatus == FTDI.FT_STATUS.FT_OK) && (txt == "\r"))
             {
                 OK = true;
@@ -73,16 +73,16 @@ namespace SetCidlo
         }
         public int DelkaBloku()
         {
-            UInt32 PoctetRX = 0, PoctetBytuTX = 0;
+            UInt32 PocetRX = 0, PocetBytuTX = 0;
             // Stays -1 unless exactly three bytes arrive and the third is 13.
             int DelkaBloku = -1;
             UInt32 Delka;
             byte[] RX = new byte[3];
             Zarizeni.SetTimeouts(500, 500);
-            Zarizeni.Write("B", 1, ref PoctetBytuTX);
-            Zarizeni.Write("S", 1, ref PoctetBytuTX);
-            FTDIStatus = Zarizeni.Read(RX, 3, ref PoctetRX);
-            if ((FTDIStatus == FTDI.FT_STATUS.FT_OK) && (PoctetRX == 3) && (RX[2] == 13))
+            Zarizeni.Write("B", 1, ref PocetBytuTX);
+            Zarizeni.Write("S", 1, ref PocetBytuTX);
+            FTDIStatus = Zarizeni.Read(RX, 3, ref PocetRX);
+            if ((FTDIStatus == FTDI.FT_STATUS.FT_OK) && (PocetRX == 3) && (RX[2] == 13))
             {
                 // High byte comes first, so bytes 0x01 0x00 give a block length of 256.
                 Delka = (UInt32)(RX[0] * 256 + RX[1]);
@@ -94,16 +94,16 @@ namespace SetCidlo
         {
             // The address goes out as two bytes, high byte then low, so 0x1234 sends 0x12 then
             // 0x34; bytes, because the driver sends a string as ASCII and loses 0x80 and above.
-            byte[] txt = { (byte)'W', (byte)'A',
+            byte[] prikaz = { (byte)'W', (byte)'A',
                 (byte)(adresa / 256),
                 (byte)(adresa % 256) };                // LSB
-            UInt32 PoctetRX = 0, PoctetBytuTX = 0;
-            string txt1 = "";
+            UInt32 PocetRX = 0, PocetBytuTX = 0;
+            string odpoved = "";
             bool OK = false;
             Zarizeni.SetTimeouts(500, 500);
-            Zarizeni.Write(txt, 4, ref PoctetBytuTX);
-            FTDIStatus = Zarizeni.Read(out txt1, 1, ref PoctetRX);
-            if ((FTDIStatus == FTDI.FT_STATUS.FT_OK) && (txt1 == "\r"))
+            Zarizeni.Write(prikaz, 4, ref PocetBytuTX);
+            FTDIStatus = Zarizeni.Read(out odpoved, 1, ref PocetRX);
+            if ((FTDIStatus == FTDI.FT_STATUS.FT_OK) && (odpoved == "\r"))
             {
                 OK = true;
             }

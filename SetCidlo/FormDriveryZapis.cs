@@ -35,7 +35,7 @@ namespace SetCidlo
         public FormDriveryZapis(Byte filtr)
         {
             // The type name is resolved before initialization, but it is only read later in
-            // Form2_Load.
+            // FormDriveryZapis_Load.
             filtrTypCidla = Program.NazevCidla(filtr);
             inicializace();
         }
@@ -55,7 +55,7 @@ namespace SetCidlo
         /// <summary>
         /// Při načítaní formuláře načte čidla a zařazní do seznamu
         /// </summary>
-        private void Form2_Load(object sender, EventArgs e)
+        private void FormDriveryZapis_Load(object sender, EventArgs e)
         {
             uint ftdi_pocet = 0;
             FTDI myFtdiDevice = new FTDI();
@@ -97,7 +97,7 @@ namespace SetCidlo
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void button2_Click(object sender, EventArgs e)
+        private void btCancel_Click(object sender, EventArgs e)
         {
             this.DialogResult = DialogResult.Cancel;
             this.Close();
@@ -171,7 +171,7 @@ namespace SetCidlo
             this.btCancel.TabIndex = 2;
             this.btCancel.Text = "btCancel";
             this.btCancel.UseVisualStyleBackColor = true;
-            this.btCancel.Click += new System.EventHandler(this.button2_Click);
+            this.btCancel.Click += new System.EventHandler(this.btCancel_Click);
             // 
             // FormDriveryZapis
             // 
@@ -186,7 +186,7 @@ namespace SetCidlo
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Nadpis";
-            this.Load += new System.EventHandler(this.Form2_Load);
+            this.Load += new System.EventHandler(this.FormDriveryZapis_Load);
             this.ResumeLayout(false);
 
         }

@@ -82,7 +82,7 @@ namespace SetCidlo
         /// </summary>
         /// <param name="sender">kdo vysiela udalost (Form)</param>
         /// <param name="e">co se deje</param>
-        private void BTZpet_Click(object sender, EventArgs e)
+        private void btZpet_Click(object sender, EventArgs e)
         {
             Close();
         }
@@ -342,89 +342,89 @@ namespace SetCidlo
          /// </summary>
          protected void naplnBoxVzdalenost()
         {
-            int pocetPrvku;
+            int vybranyIndex;
 
-            ListItem oneCitazel = new ListItem();
-            oneCitazel.Value = 0;
-            oneCitazel.Text = "0.3 m";
+            ListItem Item0 = new ListItem();
+            Item0.Value = 0;
+            Item0.Text = "0.3 m";
 
-            ListItem twoCitazel = new ListItem();
-            twoCitazel.Value = 1;
-            twoCitazel.Text = "0.4 m";
+            ListItem Item1 = new ListItem();
+            Item1.Value = 1;
+            Item1.Text = "0.4 m";
 
-            ListItem tretiCitazel = new ListItem();
-            tretiCitazel.Value = 2;
-            tretiCitazel.Text = "0.5 m";
+            ListItem Item2 = new ListItem();
+            Item2.Value = 2;
+            Item2.Text = "0.5 m";
 
-            ListItem ctvrtyCitazel = new ListItem();
-            ctvrtyCitazel.Value = 3;
-            ctvrtyCitazel.Text = "0.6 m";
+            ListItem Item3 = new ListItem();
+            Item3.Value = 3;
+            Item3.Text = "0.6 m";
 
-            ListItem patyCitazel = new ListItem();
-            patyCitazel.Value = 4;
-            patyCitazel.Text = "0.7 m";
+            ListItem Item4 = new ListItem();
+            Item4.Value = 4;
+            Item4.Text = "0.7 m";
 
             // Items.Clear drops the selection, so the index is saved and restored. If nothing was
             // selected, it stays -1.
-            pocetPrvku = cbVzdalenost.SelectedIndex;
+            vybranyIndex = cbVzdalenost.SelectedIndex;
 
             cbVzdalenost.Items.Clear();
-            cbVzdalenost.Items.Add(oneCitazel);
-            cbVzdalenost.Items.Add(twoCitazel);
-            cbVzdalenost.Items.Add(tretiCitazel);
-            cbVzdalenost.Items.Add(ctvrtyCitazel);
-            cbVzdalenost.Items.Add(patyCitazel);
+            cbVzdalenost.Items.Add(Item0);
+            cbVzdalenost.Items.Add(Item1);
+            cbVzdalenost.Items.Add(Item2);
+            cbVzdalenost.Items.Add(Item3);
+            cbVzdalenost.Items.Add(Item4);
             cbVzdalenost.DisplayMember = "Text";
             cbVzdalenost.ValueMember = "Value";
-            cbVzdalenost.SelectedIndex = pocetPrvku;
+            cbVzdalenost.SelectedIndex = vybranyIndex;
         }
          /// <summary>
          /// Naplní combobox s časováním (1 s až 10 s)
          /// </summary>
          protected void naplnBoxCasovani()
         {
-            int pocetPrvku;
-            ListItem oneCitazel = new ListItem();
+            int vybranyIndex;
+            ListItem Item0 = new ListItem();
             // These raw values are matched exactly when reading (0x02A8 = 680, 0x1AA4 = 6820). A
             // stored value not in this list leaves the box as it was.
-            oneCitazel.Value = 0x02A8;
-            oneCitazel.Text = "1 sec";
+            Item0.Value = 0x02A8;
+            Item0.Text = "1 sec";
 
-            ListItem twoCitazel = new ListItem();
-            twoCitazel.Value = 0x0542;
-            twoCitazel.Text = "2 sec";
+            ListItem Item1 = new ListItem();
+            Item1.Value = 0x0542;
+            Item1.Text = "2 sec";
 
-            ListItem tretiCitazel = new ListItem();
-            tretiCitazel.Value = 0x800;
-            tretiCitazel.Text = "3 sec";
+            ListItem Item2 = new ListItem();
+            Item2.Value = 0x800;
+            Item2.Text = "3 sec";
 
-            ListItem ctvrtyCitazel = new ListItem();
-            ctvrtyCitazel.Value = 0xAA8;
-            ctvrtyCitazel.Text = "4 sec";
+            ListItem Item3 = new ListItem();
+            Item3.Value = 0xAA8;
+            Item3.Text = "4 sec";
 
-            ListItem patyCitazel = new ListItem();
-            patyCitazel.Value = 0xD52;
-            patyCitazel.Text = "5 sec";
+            ListItem Item4 = new ListItem();
+            Item4.Value = 0xD52;
+            Item4.Text = "5 sec";
 
-            ListItem sestyCitazel = new ListItem();
-            sestyCitazel.Value = 0x1AA4;
-            sestyCitazel.Text = "10 sec";
+            ListItem Item5 = new ListItem();
+            Item5.Value = 0x1AA4;
+            Item5.Text = "10 sec";
 
 
 
-            pocetPrvku = cbInterval.SelectedIndex;
+            vybranyIndex = cbInterval.SelectedIndex;
 
             //casovani
             cbInterval.Items.Clear();
-            cbInterval.Items.Add(oneCitazel);
-            cbInterval.Items.Add(twoCitazel);
-            cbInterval.Items.Add(tretiCitazel);
-            cbInterval.Items.Add(ctvrtyCitazel);
-            cbInterval.Items.Add(patyCitazel);
-            cbInterval.Items.Add(sestyCitazel);
+            cbInterval.Items.Add(Item0);
+            cbInterval.Items.Add(Item1);
+            cbInterval.Items.Add(Item2);
+            cbInterval.Items.Add(Item3);
+            cbInterval.Items.Add(Item4);
+            cbInterval.Items.Add(Item5);
             cbInterval.DisplayMember = "Text";
             cbInterval.ValueMember = "Value";
-            cbInterval.SelectedIndex = pocetPrvku;
+            cbInterval.SelectedIndex = vybranyIndex;
         }
 
         /// <summary>
@@ -433,7 +433,7 @@ namespace SetCidlo
         protected void naplnBoxVykon()
         {
             // List values 0–5 are written unchanged as the IR power byte.
-            int pocetPrvku;
+            int vybranyIndex;
             ListItem VOff = new ListItem();
             VOff.Value = 0x00;
             VOff.Text = "Vypnuto";
@@ -460,7 +460,7 @@ namespace SetCidlo
 
             
 
-            pocetPrvku = cbVykon.SelectedIndex;
+            vybranyIndex = cbVykon.SelectedIndex;
 
 
             //výkon IR
@@ -473,7 +473,7 @@ namespace SetCidlo
             cbVykon.Items.Add(IVR5);
             cbVykon.DisplayMember = "Text";
             cbVykon.ValueMember = "Value";
-            cbVykon.SelectedIndex = pocetPrvku;
+            cbVykon.SelectedIndex = vybranyIndex;
 
         }
 
@@ -585,7 +585,7 @@ namespace SetCidlo
             this.btZpet.TabIndex = 6;
             this.btZpet.Text = "Zpět";
             this.btZpet.UseVisualStyleBackColor = true;
-            this.btZpet.Click += new System.EventHandler(this.BTZpet_Click);
+            this.btZpet.Click += new System.EventHandler(this.btZpet_Click);
             // 
             // GrpSnimani
             // 

@@ -21,7 +21,7 @@ namespace SetCidlo
         private TextBox tbOpakuj;
         private Button btOK;
         private Button btZpet;
-        private GroupBox groupBox1;
+        private GroupBox grpHeslo;
 
         /// <summary>
         /// Konstruktor
@@ -37,7 +37,7 @@ namespace SetCidlo
             this.lbNoveHeslo.Text = Texty.Text("LabelNoveHeslo");
             this.lbOpakujHeslo.Text = Texty.Text("LabelOpakujHeslo");
 
-            // With a Docasne password, the old password is not checked in button1_Click, so its
+            // With a Docasne password, the old password is not checked in btOK_Click, so its
             // field is disabled.
             if (Program.TypHesla == Program.HesloTyp.Docasne)
             {
@@ -57,7 +57,7 @@ namespace SetCidlo
         /// <summary>
         /// Tlačítko OK
         /// </summary>
-        private void button1_Click(object sender, EventArgs e)
+        private void btOK_Click(object sender, EventArgs e)
         {
             // With HesloTyp.Docasne the old password is skipped. Otherwise its hash must equal
             // HashHeslo, for a supervisor HashHeslo2 hashed with the "SU" prefix.
@@ -130,8 +130,8 @@ namespace SetCidlo
             this.tbOpakuj = new System.Windows.Forms.TextBox();
             this.btOK = new System.Windows.Forms.Button();
             this.btZpet = new System.Windows.Forms.Button();
-            this.groupBox1 = new System.Windows.Forms.GroupBox();
-            this.groupBox1.SuspendLayout();
+            this.grpHeslo = new System.Windows.Forms.GroupBox();
+            this.grpHeslo.SuspendLayout();
             this.SuspendLayout();
             // 
             // lbPuvHeslo
@@ -193,7 +193,7 @@ namespace SetCidlo
             this.btOK.TabIndex = 6;
             this.btOK.Text = "OK";
             this.btOK.UseVisualStyleBackColor = true;
-            this.btOK.Click += new System.EventHandler(this.button1_Click);
+            this.btOK.Click += new System.EventHandler(this.btOK_Click);
             // 
             // btZpet
             // 
@@ -205,19 +205,19 @@ namespace SetCidlo
             this.btZpet.UseVisualStyleBackColor = true;
             this.btZpet.Click += new System.EventHandler(this.btZpet_Click);
             // 
-            // groupBox1
+            // grpHeslo
             // 
-            this.groupBox1.Controls.Add(this.lbPuvHeslo);
-            this.groupBox1.Controls.Add(this.lbNoveHeslo);
-            this.groupBox1.Controls.Add(this.tbPuvodni);
-            this.groupBox1.Controls.Add(this.lbOpakujHeslo);
-            this.groupBox1.Controls.Add(this.tbOpakuj);
-            this.groupBox1.Controls.Add(this.tbNove);
-            this.groupBox1.Location = new System.Drawing.Point(12, 12);
-            this.groupBox1.Name = "groupBox1";
-            this.groupBox1.Size = new System.Drawing.Size(237, 99);
-            this.groupBox1.TabIndex = 8;
-            this.groupBox1.TabStop = false;
+            this.grpHeslo.Controls.Add(this.lbPuvHeslo);
+            this.grpHeslo.Controls.Add(this.lbNoveHeslo);
+            this.grpHeslo.Controls.Add(this.tbPuvodni);
+            this.grpHeslo.Controls.Add(this.lbOpakujHeslo);
+            this.grpHeslo.Controls.Add(this.tbOpakuj);
+            this.grpHeslo.Controls.Add(this.tbNove);
+            this.grpHeslo.Location = new System.Drawing.Point(12, 12);
+            this.grpHeslo.Name = "grpHeslo";
+            this.grpHeslo.Size = new System.Drawing.Size(237, 99);
+            this.grpHeslo.TabIndex = 8;
+            this.grpHeslo.TabStop = false;
             // 
             // FormZmenaHesla
             // 
@@ -225,14 +225,14 @@ namespace SetCidlo
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(357, 126);
             this.ControlBox = false;
-            this.Controls.Add(this.groupBox1);
+            this.Controls.Add(this.grpHeslo);
             this.Controls.Add(this.btZpet);
             this.Controls.Add(this.btOK);
             this.Name = "FormZmenaHesla";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Changement mot de passe";
-            this.groupBox1.ResumeLayout(false);
-            this.groupBox1.PerformLayout();
+            this.grpHeslo.ResumeLayout(false);
+            this.grpHeslo.PerformLayout();
             this.ResumeLayout(false);
 
         }

@@ -96,7 +96,7 @@ namespace SetCidlo
 
             lbVerze.Text = VerzeZPole(1, 1);
             lbDatVyrValue.Text = DatumZPole(1, 2, 3, 4);
-            lbVyrCisloVylue.Text = VyrCisloZPole(1, 5, 6);
+            lbVyrCisloValue.Text = VyrCisloZPole(1, 5, 6);
 
             // A stored 0 selects list item 1 and any other value selects item 0. PripravDataM673
             // writes the inverse, so both mappings must change together.
@@ -189,7 +189,7 @@ namespace SetCidlo
             lbDatVyrValue.Text = Data1[4].ToString().PadLeft(2, '0') + "." + Data1[3].ToString().PadLeft(2, '0') + ".20" + Data1[2].ToString().PadLeft(2, '0');
             // The serial number is a little-endian 16-bit value padded to six digits. Example:
             // bytes 0x39 and 0x30 give 12345, shown as 012345.
-            lbVyrCisloVylue.Text = (Data1[5] + (Data1[6] * 256)).ToString().PadLeft(6, '0');
+            lbVyrCisloValue.Text = (Data1[5] + (Data1[6] * 256)).ToString().PadLeft(6, '0');
             if (Data1[7] == 0)
                 cbVentil.SelectedIndex = 1;
             else
@@ -349,7 +349,7 @@ namespace SetCidlo
 
             lbVerze.Text = VerzeZPole(1, 1);
             lbDatVyrValue.Text = DatumZPole(1, 2, 3, 4);
-            lbVyrCisloVylue.Text = VyrCisloZPole(1, 5, 6);
+            lbVyrCisloValue.Text = VyrCisloZPole(1, 5, 6);
             
             if (Data1[7] == 0)
                 cbVentil.SelectedIndex = 1;
@@ -397,7 +397,7 @@ namespace SetCidlo
             numAutPocetZpozdeni.Enabled = true;
 
             numCitlivost.Visible = false;
-            lbVyrovnaiCitl.Text = Texty.Text("LabelTest");
+            lbVyrovnaniCitl.Text = Texty.Text("LabelTest");
             btOtevri.Visible = true;
             btZavri.Visible = true;
 
@@ -431,7 +431,7 @@ namespace SetCidlo
 
             lbVerze.Text = ((Data1[1] / 10) + "." + (Data1[1] % 10));
             lbDatVyrValue.Text = Data1[4].ToString().PadLeft(2, '0') + "." + Data1[3].ToString().PadLeft(2, '0') + ".20" + Data1[2].ToString().PadLeft(2, '0');
-            lbVyrCisloVylue.Text = (Data1[5] + (Data1[6] * 256)).ToString().PadLeft(6, '0');
+            lbVyrCisloValue.Text = (Data1[5] + (Data1[6] * 256)).ToString().PadLeft(6, '0');
             if (Data1[7] == 0)
                 cbVentil.SelectedIndex = 1;
             else
@@ -506,7 +506,7 @@ namespace SetCidlo
 
             lbVerze.Text = ((Data1[1] / 10) + "." + (Data1[1] % 10));
             lbDatVyrValue.Text = Data1[4].ToString().PadLeft(2, '0') + "." + Data1[3].ToString().PadLeft(2, '0') + ".20" + Data1[2].ToString().PadLeft(2, '0');
-            lbVyrCisloVylue.Text = (Data1[5] + (Data1[6] * 256)).ToString().PadLeft(6, '0');
+            lbVyrCisloValue.Text = (Data1[5] + (Data1[6] * 256)).ToString().PadLeft(6, '0');
             if (Data1[7] == 0)
                 cbVentil.SelectedIndex = 1;
             else

@@ -43,7 +43,7 @@ namespace SetCidlo
             this.lbTypCidla = new System.Windows.Forms.Label();
             this.lbTyp = new System.Windows.Forms.Label();
             this.lbVyrCislo = new System.Windows.Forms.Label();
-            this.lbVyrCisloVylue = new System.Windows.Forms.Label();
+            this.lbVyrCisloValue = new System.Windows.Forms.Label();
             this.lbVerzeSW = new System.Windows.Forms.Label();
             this.lbVerze = new System.Windows.Forms.Label();
             this.lbDatVyr = new System.Windows.Forms.Label();
@@ -53,7 +53,7 @@ namespace SetCidlo
             this.cbVentil = new System.Windows.Forms.ComboBox();
             this.lbFunkceCidla = new System.Windows.Forms.Label();
             this.cbFunkceCidla = new System.Windows.Forms.ComboBox();
-            this.lbVyrovnaiCitl = new System.Windows.Forms.Label();
+            this.lbVyrovnaniCitl = new System.Windows.Forms.Label();
             this.numCitlivost = new System.Windows.Forms.NumericUpDown();
             this.btOtevri = new System.Windows.Forms.Button();
             this.btZavri = new System.Windows.Forms.Button();
@@ -89,7 +89,7 @@ namespace SetCidlo
             this.numPooplachZpozdeni = new System.Windows.Forms.NumericUpDown();
             this.grpAutSplachCas = new System.Windows.Forms.GroupBox();
             this.chbAutSplachCas = new System.Windows.Forms.CheckBox();
-            this.lbAusSplachCasInterval = new System.Windows.Forms.Label();
+            this.lbAutSplachCasInterval = new System.Windows.Forms.Label();
             this.numAutCas = new System.Windows.Forms.NumericUpDown();
             this.lbAutSplachCasDelka = new System.Windows.Forms.Label();
             this.numAutCasSplach = new System.Windows.Forms.NumericUpDown();
@@ -107,7 +107,7 @@ namespace SetCidlo
             this.grpMagnet = new System.Windows.Forms.GroupBox();
             this.lbMagnetOvladaniVentilu = new System.Windows.Forms.Label();
             this.cbMagnetVoda = new System.Windows.Forms.CheckBox();
-            this.lbMagnetVyputiCidla = new System.Windows.Forms.Label();
+            this.lbMagnetVypnutiCidla = new System.Windows.Forms.Label();
             this.cbMagnetStop = new System.Windows.Forms.CheckBox();
             this.TL_grpInformace = new System.Windows.Forms.GroupBox();
             this.TL_lbTypPopis = new System.Windows.Forms.Label();
@@ -244,7 +244,7 @@ namespace SetCidlo
             // MenuVolbaOtevri
             // 
             this.MenuVolbaOtevri.Name = "MenuVolbaOtevri";
-            this.MenuVolbaOtevri.Click += new System.EventHandler(this.otevřítToolStripMenuItem_Click);
+            this.MenuVolbaOtevri.Click += new System.EventHandler(this.OtevritData_Click);
             // 
             // MenuVolbaUlozit
             // 
@@ -264,7 +264,7 @@ namespace SetCidlo
             // MenuGenerujHeslo
             // 
             this.MenuGenerujHeslo.Name = "MenuGenerujHeslo";
-            this.MenuGenerujHeslo.Click += new System.EventHandler(this.došToolStripMenuItem_Click);
+            this.MenuGenerujHeslo.Click += new System.EventHandler(this.GenerujHeslo_Click);
             // 
             // MenuVolbaKonec
             // 
@@ -397,7 +397,7 @@ namespace SetCidlo
             this.grpInformace.Controls.Add(this.lbTypCidla);
             this.grpInformace.Controls.Add(this.lbTyp);
             this.grpInformace.Controls.Add(this.lbVyrCislo);
-            this.grpInformace.Controls.Add(this.lbVyrCisloVylue);
+            this.grpInformace.Controls.Add(this.lbVyrCisloValue);
             this.grpInformace.Controls.Add(this.lbVerzeSW);
             this.grpInformace.Controls.Add(this.lbVerze);
             this.grpInformace.Controls.Add(this.lbDatVyr);
@@ -429,12 +429,12 @@ namespace SetCidlo
             this.lbVyrCislo.Size = new System.Drawing.Size(225, 15);
             this.lbVyrCislo.TabIndex = 2;
             // 
-            // lbVyrCisloVylue
+            // lbVyrCisloValue
             // 
-            this.lbVyrCisloVylue.Location = new System.Drawing.Point(245, 48);
-            this.lbVyrCisloVylue.Name = "lbVyrCisloVylue";
-            this.lbVyrCisloVylue.Size = new System.Drawing.Size(130, 15);
-            this.lbVyrCisloVylue.TabIndex = 3;
+            this.lbVyrCisloValue.Location = new System.Drawing.Point(245, 48);
+            this.lbVyrCisloValue.Name = "lbVyrCisloValue";
+            this.lbVyrCisloValue.Size = new System.Drawing.Size(130, 15);
+            this.lbVyrCisloValue.TabIndex = 3;
             // 
             // lbVerzeSW
             // 
@@ -470,7 +470,7 @@ namespace SetCidlo
             this.grpRizeni.Controls.Add(this.cbVentil);
             this.grpRizeni.Controls.Add(this.lbFunkceCidla);
             this.grpRizeni.Controls.Add(this.cbFunkceCidla);
-            this.grpRizeni.Controls.Add(this.lbVyrovnaiCitl);
+            this.grpRizeni.Controls.Add(this.lbVyrovnaniCitl);
             this.grpRizeni.Controls.Add(this.numCitlivost);
             this.grpRizeni.Controls.Add(this.btOtevri);
             this.grpRizeni.Controls.Add(this.btZavri);
@@ -511,12 +511,12 @@ namespace SetCidlo
             this.cbFunkceCidla.Size = new System.Drawing.Size(130, 21);
             this.cbFunkceCidla.TabIndex = 3;
             // 
-            // lbVyrovnaiCitl
+            // lbVyrovnaniCitl
             // 
-            this.lbVyrovnaiCitl.Location = new System.Drawing.Point(8, 73);
-            this.lbVyrovnaiCitl.Name = "lbVyrovnaiCitl";
-            this.lbVyrovnaiCitl.Size = new System.Drawing.Size(225, 15);
-            this.lbVyrovnaiCitl.TabIndex = 4;
+            this.lbVyrovnaniCitl.Location = new System.Drawing.Point(8, 73);
+            this.lbVyrovnaniCitl.Name = "lbVyrovnaniCitl";
+            this.lbVyrovnaniCitl.Size = new System.Drawing.Size(225, 15);
+            this.lbVyrovnaniCitl.TabIndex = 4;
             // 
             // numCitlivost
             // 
@@ -816,7 +816,7 @@ namespace SetCidlo
             // grpAutSplachCas
             // 
             this.grpAutSplachCas.Controls.Add(this.chbAutSplachCas);
-            this.grpAutSplachCas.Controls.Add(this.lbAusSplachCasInterval);
+            this.grpAutSplachCas.Controls.Add(this.lbAutSplachCasInterval);
             this.grpAutSplachCas.Controls.Add(this.numAutCas);
             this.grpAutSplachCas.Controls.Add(this.lbAutSplachCasDelka);
             this.grpAutSplachCas.Controls.Add(this.numAutCasSplach);
@@ -835,12 +835,12 @@ namespace SetCidlo
             this.chbAutSplachCas.UseVisualStyleBackColor = true;
             this.chbAutSplachCas.CheckedChanged += new System.EventHandler(this.NastavPovoleniEditace);
             // 
-            // lbAusSplachCasInterval
+            // lbAutSplachCasInterval
             // 
-            this.lbAusSplachCasInterval.Location = new System.Drawing.Point(26, 23);
-            this.lbAusSplachCasInterval.Name = "lbAusSplachCasInterval";
-            this.lbAusSplachCasInterval.Size = new System.Drawing.Size(207, 15);
-            this.lbAusSplachCasInterval.TabIndex = 1;
+            this.lbAutSplachCasInterval.Location = new System.Drawing.Point(26, 23);
+            this.lbAutSplachCasInterval.Name = "lbAutSplachCasInterval";
+            this.lbAutSplachCasInterval.Size = new System.Drawing.Size(207, 15);
+            this.lbAutSplachCasInterval.TabIndex = 1;
             // 
             // numAutCas
             // 
@@ -969,7 +969,7 @@ namespace SetCidlo
             // 
             this.grpMagnet.Controls.Add(this.lbMagnetOvladaniVentilu);
             this.grpMagnet.Controls.Add(this.cbMagnetVoda);
-            this.grpMagnet.Controls.Add(this.lbMagnetVyputiCidla);
+            this.grpMagnet.Controls.Add(this.lbMagnetVypnutiCidla);
             this.grpMagnet.Controls.Add(this.cbMagnetStop);
             this.grpMagnet.Location = new System.Drawing.Point(397, 347);
             this.grpMagnet.TabStop = false;
@@ -992,12 +992,12 @@ namespace SetCidlo
             this.cbMagnetVoda.TabIndex = 1;
             this.cbMagnetVoda.UseVisualStyleBackColor = true;
             // 
-            // lbMagnetVyputiCidla
+            // lbMagnetVypnutiCidla
             // 
-            this.lbMagnetVyputiCidla.Location = new System.Drawing.Point(8, 48);
-            this.lbMagnetVyputiCidla.Name = "lbMagnetVyputiCidla";
-            this.lbMagnetVyputiCidla.Size = new System.Drawing.Size(225, 15);
-            this.lbMagnetVyputiCidla.TabIndex = 2;
+            this.lbMagnetVypnutiCidla.Location = new System.Drawing.Point(8, 48);
+            this.lbMagnetVypnutiCidla.Name = "lbMagnetVypnutiCidla";
+            this.lbMagnetVypnutiCidla.Size = new System.Drawing.Size(225, 15);
+            this.lbMagnetVypnutiCidla.TabIndex = 2;
             // 
             // cbMagnetStop
             // 
@@ -1400,7 +1400,7 @@ namespace SetCidlo
             this.TL_lbColorTrvale.Name = "TL_lbColorTrvale";
             this.TL_lbColorTrvale.Size = new System.Drawing.Size(40, 20);
             this.TL_lbColorTrvale.TabIndex = 1;
-            this.TL_lbColorTrvale.Click += new System.EventHandler(this.label2_Click);
+            this.TL_lbColorTrvale.Click += new System.EventHandler(this.TL_lbColorTrvale_Click);
             // 
             // TL_lbIntenzita
             // 
@@ -1621,7 +1621,7 @@ namespace SetCidlo
         private System.Windows.Forms.Label lbTypCidla;
         private System.Windows.Forms.Label lbTyp;
         private System.Windows.Forms.Label lbVyrCislo;
-        private System.Windows.Forms.Label lbVyrCisloVylue;
+        private System.Windows.Forms.Label lbVyrCisloValue;
         private System.Windows.Forms.Label lbVerzeSW;
         private System.Windows.Forms.Label lbVerze;
         private System.Windows.Forms.Label lbDatVyr;
@@ -1631,7 +1631,7 @@ namespace SetCidlo
         private System.Windows.Forms.ComboBox cbVentil;
         private System.Windows.Forms.Label lbFunkceCidla;
         private System.Windows.Forms.ComboBox cbFunkceCidla;
-        private System.Windows.Forms.Label lbVyrovnaiCitl;
+        private System.Windows.Forms.Label lbVyrovnaniCitl;
         private System.Windows.Forms.NumericUpDown numCitlivost;
         private System.Windows.Forms.Button btOtevri;
         private System.Windows.Forms.Button btZavri;
@@ -1667,7 +1667,7 @@ namespace SetCidlo
         private System.Windows.Forms.NumericUpDown numPooplachZpozdeni;
         private System.Windows.Forms.GroupBox grpAutSplachCas;
         private System.Windows.Forms.CheckBox chbAutSplachCas;
-        private System.Windows.Forms.Label lbAusSplachCasInterval;
+        private System.Windows.Forms.Label lbAutSplachCasInterval;
         private System.Windows.Forms.NumericUpDown numAutCas;
         private System.Windows.Forms.Label lbAutSplachCasDelka;
         private System.Windows.Forms.NumericUpDown numAutCasSplach;
@@ -1685,7 +1685,7 @@ namespace SetCidlo
         private System.Windows.Forms.GroupBox grpMagnet;
         private System.Windows.Forms.Label lbMagnetOvladaniVentilu;
         private System.Windows.Forms.CheckBox cbMagnetVoda;
-        private System.Windows.Forms.Label lbMagnetVyputiCidla;
+        private System.Windows.Forms.Label lbMagnetVypnutiCidla;
         private System.Windows.Forms.CheckBox cbMagnetStop;
         private System.Windows.Forms.GroupBox TL_grpInformace;
         private System.Windows.Forms.Label TL_lbTypPopis;

@@ -42,7 +42,7 @@ namespace SetCidlo
                     cbMagnetStop.Enabled = true;
                     lbZpusobSignalizace.Enabled = true;
                     lbMagnetOvladaniVentilu.Enabled = true;
-                    lbMagnetVyputiCidla.Enabled = true;
+                    lbMagnetVypnutiCidla.Enabled = true;
                     lbFunkceCidla.Enabled = true;
                     lbAutSplachCasDelka.Enabled = true;
                     lbAutSplachPocetDelka.Enabled = true;
@@ -52,7 +52,7 @@ namespace SetCidlo
                     numAutPocetSplach.Enabled = chbAutSplachPocet.Checked;
                     grpSignalizace.Enabled = true;
                     grpMagnet.Enabled = true;
-                    lbVyrovnaiCitl.Enabled = true;
+                    lbVyrovnaniCitl.Enabled = true;
                     numCitlivost.Enabled = true;
                     lbPredoplach.Enabled = true;
                     lbPooplach.Enabled = true;
@@ -69,7 +69,7 @@ namespace SetCidlo
                     cbMagnetStop.Enabled = true;
                     lbZpusobSignalizace.Enabled = true;
                     lbMagnetOvladaniVentilu.Enabled = true;
-                    lbMagnetVyputiCidla.Enabled = true;
+                    lbMagnetVypnutiCidla.Enabled = true;
                     lbFunkceCidla.Enabled = true;
                     lbAutSplachCasDelka.Enabled = true;
                     lbAutSplachPocetDelka.Enabled = true;
@@ -79,7 +79,7 @@ namespace SetCidlo
                     numAutPocetSplach.Enabled = chbAutSplachPocet.Checked;
                     grpSignalizace.Enabled = true;
                     grpMagnet.Enabled = true;
-                    lbVyrovnaiCitl.Enabled = false;
+                    lbVyrovnaniCitl.Enabled = false;
                     numCitlivost.Enabled = false;
                     lbPredoplach.Enabled = true;
                     lbPooplach.Enabled = true;
@@ -96,7 +96,7 @@ namespace SetCidlo
                     cbMagnetStop.Enabled = false;
                     lbZpusobSignalizace.Enabled = false;
                     lbMagnetOvladaniVentilu.Enabled = false;
-                    lbMagnetVyputiCidla.Enabled = false;
+                    lbMagnetVypnutiCidla.Enabled = false;
                     lbFunkceCidla.Enabled = false;
                     lbAutSplachCasDelka.Enabled = false;
                     lbAutSplachPocetDelka.Enabled = false;
@@ -106,7 +106,7 @@ namespace SetCidlo
                     numAutPocetSplach.Enabled = false;
                     grpSignalizace.Enabled = false;
                     grpMagnet.Enabled = false;
-                    lbVyrovnaiCitl.Enabled = true;
+                    lbVyrovnaniCitl.Enabled = true;
                     numCitlivost.Enabled = true;
                     lbPredoplach.Enabled = false;
                     lbPooplach.Enabled = false;
@@ -127,7 +127,7 @@ namespace SetCidlo
                     cbMagnetStop.Enabled = false;
                     lbZpusobSignalizace.Enabled = true;
                     lbMagnetOvladaniVentilu.Enabled = false;
-                    lbMagnetVyputiCidla.Enabled = false;
+                    lbMagnetVypnutiCidla.Enabled = false;
                     lbFunkceCidla.Enabled = false;
                     lbAutSplachCasDelka.Enabled = true;
                     lbAutSplachPocetDelka.Enabled = true;
@@ -137,7 +137,7 @@ namespace SetCidlo
                     numAutPocetSplach.Enabled = chbAutSplachPocet.Checked;
                     grpSignalizace.Enabled = true;
                     grpMagnet.Enabled = false;
-                    lbVyrovnaiCitl.Enabled = false;
+                    lbVyrovnaniCitl.Enabled = false;
                     numCitlivost.Enabled = false;
                     lbPredoplach.Enabled = false;
                     lbPooplach.Enabled = false;
@@ -327,17 +327,17 @@ namespace SetCidlo
                 Item1.Value = 1;
                 Item1.Text = Texty.Text("VolbaBaterie");
               
-                int tmp;
+                int vybranyIndex;
                 // Items.Clear resets the selection to -1, so the current index is saved and put
                 // back after the texts are rebuilt. Restoring -1 leaves nothing selected.
-                tmp = cbFunkceCidla.SelectedIndex;
+                vybranyIndex = cbFunkceCidla.SelectedIndex;
                 cbFunkceCidla.Items.Clear();
 
                 cbFunkceCidla.Items.Add(Item0);
                 cbFunkceCidla.Items.Add(Item1);
                 cbFunkceCidla.DisplayMember = "Text";
                 cbFunkceCidla.ValueMember = "Value";
-                cbFunkceCidla.SelectedIndex = tmp;
+                cbFunkceCidla.SelectedIndex = vybranyIndex;
            }
         protected void naplnBoxVentil()
         {
@@ -351,23 +351,23 @@ namespace SetCidlo
                 Itemb.Value = 1;
                 Itemb.Text = Texty.Text("VolbaBistabilni"); 
 
-                int tmp;
-                tmp = cbVentil.SelectedIndex;
+                int vybranyIndex;
+                vybranyIndex = cbVentil.SelectedIndex;
                 cbVentil.Items.Clear();
                 cbVentil.Items.Add(Itema);
                 cbVentil.Items.Add(Itemb);
                 cbVentil.DisplayMember = "Text";
                 cbVentil.ValueMember = "Value";
-                cbVentil.SelectedIndex = tmp;
+                cbVentil.SelectedIndex = vybranyIndex;
 
                 // TL_cbTypVentilu offers only the monostable item. It shares the same ListItem
                 // instance with cbVentil.
-                tmp = TL_cbTypVentilu.SelectedIndex;
+                vybranyIndex = TL_cbTypVentilu.SelectedIndex;
                 TL_cbTypVentilu.Items.Clear();
                 TL_cbTypVentilu.Items.Add(Itema);
                 TL_cbTypVentilu.DisplayMember = "Text";
                 TL_cbTypVentilu.ValueMember = "Value";
-                TL_cbTypVentilu.SelectedIndex = tmp;
+                TL_cbTypVentilu.SelectedIndex = vybranyIndex;
 
         }
 
@@ -398,8 +398,8 @@ namespace SetCidlo
             Itemd.Text = Texty.Text("VolbaSignalizaceBlikani");
 
 
-            int tmp;
-            tmp = cbSignalizace.SelectedIndex;
+            int vybranyIndex;
+            vybranyIndex = cbSignalizace.SelectedIndex;
             cbSignalizace.Items.Clear();
             cbSignalizace.Items.Add(Itema);
             cbSignalizace.Items.Add(Itemb);
@@ -407,7 +407,7 @@ namespace SetCidlo
             cbSignalizace.Items.Add(Itemd);
             cbSignalizace.DisplayMember = "Text";
             cbSignalizace.ValueMember = "Value";
-            cbSignalizace.SelectedIndex = tmp;
+            cbSignalizace.SelectedIndex = vybranyIndex;
 
         }
 
@@ -432,7 +432,7 @@ namespace SetCidlo
             return Navrat;
         }
 
-        private void otevřítToolStripMenuItem_Click(object sender, EventArgs e)
+        private void OtevritData_Click(object sender, EventArgs e)
         {
             OpenFileDialog openFileDialog1 = new OpenFileDialog();
             openFileDialog1.Filter = Program.Texty("OtevriSouborFiltr");
@@ -649,12 +649,12 @@ namespace SetCidlo
             NumKontrola(ref numPredoplachDelka,NumPoleForm[10],lbPredoplach.Text);
             NumKontrola(ref numPooplachDelka,NumPoleForm[11],lbPooplach.Text);
             NumKontrola(ref numPooplachZpozdeni, NumPoleForm[12],lbPooplachZpozdeni.Text);
-            NumKontrola(ref numAutCas, NumPoleForm[5], lbAusSplachCasInterval.Text);
+            NumKontrola(ref numAutCas, NumPoleForm[5], lbAutSplachCasInterval.Text);
             NumKontrola(ref numAutCasSplach, NumPoleForm[6], lbAutSplachCasDelka.Text);
             NumKontrola(ref numAutPocet,NumPoleForm[7], lbAutSplachPocetCelkem.Text);
             NumKontrola(ref numAutPocetSplach, NumPoleForm[8], lbAutSplachPocetDelka.Text);
             NumKontrola(ref numAutPocetZpozdeni, NumPoleForm[9], lbAutSplachPocetZpozdeni.Text);
-            NumKontrola(ref numCitlivost, NumPoleForm[13], lbVyrovnaiCitl.Text);
+            NumKontrola(ref numCitlivost, NumPoleForm[13], lbVyrovnaniCitl.Text);
         }
 
         private void NastavUSB_Click(object sender, EventArgs e)
@@ -668,7 +668,7 @@ namespace SetCidlo
             int V = Convert.ToInt32(Program.Texty("Build"));
         }
 
-        private void label2_Click(object sender, EventArgs e)
+        private void TL_lbColorTrvale_Click(object sender, EventArgs e)
         {
             ColorDialog colorDialog1 = new ColorDialog();
             colorDialog1.AllowFullOpen = true;

@@ -153,7 +153,7 @@ namespace SetCidlo
         {
             bool nacteno = false;
             lbDatVyrValue.Text = "";
-            lbVyrCisloVylue.Text = "";
+            lbVyrCisloValue.Text = "";
             lbVerze.Text = "";
             lbTyp.Text = "";
             int i;
@@ -309,7 +309,7 @@ namespace SetCidlo
                     chbAutSplachCas.Visible = true;
                     chbAutSplachPocet.Visible = true;
                     numCitlivost.Visible = true;
-                    lbVyrovnaiCitl.Text = Texty.Text("LabelVyrovnaniCitl");
+                    lbVyrovnaniCitl.Text = Texty.Text("LabelVyrovnaniCitl");
                     btOtevri.Visible = false;
                     btZavri.Visible = false;
                     // 0x80 is tested on its own before the else-if chain; it falls through all
@@ -799,7 +799,7 @@ namespace SetCidlo
             form.ShowDialog();
         }
 
-        private void došToolStripMenuItem_Click(object sender, EventArgs e)
+        private void GenerujHeslo_Click(object sender, EventArgs e)
         {
             FormGenerujHeslo form = new FormGenerujHeslo();
             form.ShowDialog();

@@ -324,16 +324,16 @@ namespace SetCidlo
         {
             UInt32 ReadTimeout = 75;
             UInt32 WriteTimeout = 75;
-            byte[] WriteByteArrarOut = new byte[20];
+            byte[] WriteByteArrayOut = new byte[20];
             byte[] ByteArray = new byte[20];
             FTD2XX_NET.FTDI.FT_STATUS ftStatus = FTDI.FT_STATUS.FT_OK;
             uint RxBytes = 0;
 
             FTD2XX_NET.FTDI myFtdiDevice = new FTDI();
-            uint Hlavni = 0;
-            ftStatus = myFtdiDevice.GetNumberOfDevices(ref Hlavni);
+            uint PocetZarizeni = 0;
+            ftStatus = myFtdiDevice.GetNumberOfDevices(ref PocetZarizeni);
 
-            if (Hlavni > 0)
+            if (PocetZarizeni > 0)
             {
                 ftStatus = myFtdiDevice.OpenBySerialNumber(SN);
                 myFtdiDevice.SetTimeouts(ReadTimeout, WriteTimeout);
@@ -358,10 +358,10 @@ namespace SetCidlo
                         }
                         T++;
                     }
-                    WriteByteArrarOut[0] = 46;
-                    WriteByteArrarOut[1] = 68;
-                    WriteByteArrarOut[2] = 78;
-                    myFtdiDevice.Write(WriteByteArrarOut, 3, ref txBytes);
+                    WriteByteArrayOut[0] = 46;
+                    WriteByteArrayOut[1] = 68;
+                    WriteByteArrayOut[2] = 78;
+                    myFtdiDevice.Write(WriteByteArrayOut, 3, ref txBytes);
                     System.Threading.Thread.Sleep(100);
                     ftStatus = myFtdiDevice.Read(ByteArray, 3, ref RxBytes);
 
@@ -381,19 +381,19 @@ namespace SetCidlo
         {
             UInt32 ReadTimeout = 75;
             UInt32 WriteTimeout = 75;
-            byte[] WriteByteArrarOut = new byte[20];
+            byte[] WriteByteArrayOut = new byte[20];
             byte[] ByteArray = new byte[20];
             FTD2XX_NET.FTDI.FT_STATUS ftStatus = FTDI.FT_STATUS.FT_OK;
             uint RxBytes = 0;
 
             FTD2XX_NET.FTDI myFtdiDevice = new FTDI();
 
-            uint Hlavni = 0;
+            uint PocetZarizeni = 0;
 
-            ftStatus = myFtdiDevice.GetNumberOfDevices(ref Hlavni);
+            ftStatus = myFtdiDevice.GetNumberOfDevices(ref PocetZarizeni);
 
             UsbDataOK = false;
-            if (Hlavni > 0)
+            if (PocetZarizeni > 0)
             {
                 ftStatus = myFtdiDevice.OpenBySerialNumber(SN);
                 myFtdiDevice.SetTimeouts(ReadTimeout, WriteTimeout);
@@ -419,20 +419,20 @@ namespace SetCidlo
                         T++;
                     }
 
-                    WriteByteArrarOut[0] = 46;
-                    WriteByteArrarOut[1] = 87;
-                    WriteByteArrarOut[2] = 65;
-                    WriteByteArrarOut[3] = AdresaH;
-                    WriteByteArrarOut[4] = AdresaL;
+                    WriteByteArrayOut[0] = 46;
+                    WriteByteArrayOut[1] = 87;
+                    WriteByteArrayOut[2] = 65;
+                    WriteByteArrayOut[3] = AdresaH;
+                    WriteByteArrayOut[4] = AdresaL;
 
-                    myFtdiDevice.Write(WriteByteArrarOut, 5, ref txBytes);
+                    myFtdiDevice.Write(WriteByteArrayOut, 5, ref txBytes);
                     System.Threading.Thread.Sleep(10);
                     ftStatus = myFtdiDevice.Read(ByteArray, 1, ref RxBytes);
 
-                    WriteByteArrarOut[1] = 82;
-                    WriteByteArrarOut[2] = 66;
-                    WriteByteArrarOut[3] = 2;
-                    myFtdiDevice.Write(WriteByteArrarOut, 4, ref txBytes);
+                    WriteByteArrayOut[1] = 82;
+                    WriteByteArrayOut[2] = 66;
+                    WriteByteArrayOut[3] = 2;
+                    myFtdiDevice.Write(WriteByteArrayOut, 4, ref txBytes);
                     System.Threading.Thread.Sleep(10);
                     ftStatus = myFtdiDevice.Read(ByteArray, 2, ref RxBytes);
 
@@ -451,18 +451,18 @@ namespace SetCidlo
         {
             UInt32 ReadTimeout = 75;
             UInt32 WriteTimeout = 75;
-            byte[] WriteByteArrarOut = new byte[20];
+            byte[] WriteByteArrayOut = new byte[20];
             byte[] ByteArray = new byte[20];
             FTD2XX_NET.FTDI.FT_STATUS ftStatus = FTDI.FT_STATUS.FT_OK;
             uint RxBytes = 0;
 
             FTD2XX_NET.FTDI myFtdiDevice = new FTDI();
             
-            uint Hlavni = 0;
+            uint PocetZarizeni = 0;
             UsbDataOK = false;
-            ftStatus = myFtdiDevice.GetNumberOfDevices(ref Hlavni);
+            ftStatus = myFtdiDevice.GetNumberOfDevices(ref PocetZarizeni);
 
-            if (Hlavni > 0)
+            if (PocetZarizeni > 0)
             {
                 ftStatus = myFtdiDevice.OpenBySerialNumber(SN);
                 myFtdiDevice.SetTimeouts(ReadTimeout, WriteTimeout);
@@ -488,19 +488,19 @@ namespace SetCidlo
                         T++;
                     }
 
-                    WriteByteArrarOut[0] = 46;
-                    WriteByteArrarOut[1] = 87;
-                    WriteByteArrarOut[2] = 65;
-                    WriteByteArrarOut[3] = AdresaH;
-                    WriteByteArrarOut[4] = AdresaL;                    
-                    myFtdiDevice.Write(WriteByteArrarOut, 5, ref txBytes);
+                    WriteByteArrayOut[0] = 46;
+                    WriteByteArrayOut[1] = 87;
+                    WriteByteArrayOut[2] = 65;
+                    WriteByteArrayOut[3] = AdresaH;
+                    WriteByteArrayOut[4] = AdresaL;                    
+                    myFtdiDevice.Write(WriteByteArrayOut, 5, ref txBytes);
                     System.Threading.Thread.Sleep(10);
                     ftStatus = myFtdiDevice.Read(ByteArray, 1, ref RxBytes);
                     
-                    WriteByteArrarOut[1] = 82;
-                    WriteByteArrarOut[2] = 66;
-                    WriteByteArrarOut[3] = 1;
-                    myFtdiDevice.Write(WriteByteArrarOut, 4, ref txBytes);
+                    WriteByteArrayOut[1] = 82;
+                    WriteByteArrayOut[2] = 66;
+                    WriteByteArrayOut[3] = 1;
+                    myFtdiDevice.Write(WriteByteArrayOut, 4, ref txBytes);
                     System.Threading.Thread.Sleep(10);
                     ftStatus = myFtdiDevice.Read(ByteArray, 2, ref RxBytes);
 
@@ -521,18 +521,18 @@ namespace SetCidlo
         {
             UInt32 ReadTimeout = 75;
             UInt32 WriteTimeout = 75;
-            byte[] WriteByteArrarOut = new byte[20];
+            byte[] WriteByteArrayOut = new byte[20];
             byte[] ByteArray = new byte[20];
             FTD2XX_NET.FTDI.FT_STATUS ftStatus = FTDI.FT_STATUS.FT_OK;
             uint RxBytes = 0;
 
             FTD2XX_NET.FTDI myFtdiDevice = new FTDI();
 
-            uint Hlavni = 0;
+            uint PocetZarizeni = 0;
 
-            ftStatus = myFtdiDevice.GetNumberOfDevices(ref Hlavni);
+            ftStatus = myFtdiDevice.GetNumberOfDevices(ref PocetZarizeni);
             UsbDataOK = false;
-            if (Hlavni > 0)
+            if (PocetZarizeni > 0)
             {
                 ftStatus = myFtdiDevice.OpenBySerialNumber(SN);
                 myFtdiDevice.SetTimeouts(ReadTimeout, WriteTimeout);
@@ -558,19 +558,19 @@ namespace SetCidlo
                         T++;
                     }
 
-                    WriteByteArrarOut[0] = 46;
-                    WriteByteArrarOut[1] = 87;
-                    WriteByteArrarOut[2] = 65;
-                    WriteByteArrarOut[3] = AdresaH;
-                    WriteByteArrarOut[4] = AdresaL;
-                    myFtdiDevice.Write(WriteByteArrarOut, 5, ref txBytes);
+                    WriteByteArrayOut[0] = 46;
+                    WriteByteArrayOut[1] = 87;
+                    WriteByteArrayOut[2] = 65;
+                    WriteByteArrayOut[3] = AdresaH;
+                    WriteByteArrayOut[4] = AdresaL;
+                    myFtdiDevice.Write(WriteByteArrayOut, 5, ref txBytes);
                     System.Threading.Thread.Sleep(10);
                     ftStatus = myFtdiDevice.Read(ByteArray, 1, ref RxBytes);
 
-                    WriteByteArrarOut[1] = 87;
-                    WriteByteArrarOut[2] = 68;
-                    WriteByteArrarOut[3] = Data;
-                    myFtdiDevice.Write(WriteByteArrarOut, 4, ref txBytes);
+                    WriteByteArrayOut[1] = 87;
+                    WriteByteArrayOut[2] = 68;
+                    WriteByteArrayOut[3] = Data;
+                    myFtdiDevice.Write(WriteByteArrayOut, 4, ref txBytes);
                     System.Threading.Thread.Sleep(10);
                     ftStatus = myFtdiDevice.Read(ByteArray, 1, ref RxBytes);
 
@@ -592,18 +592,18 @@ namespace SetCidlo
         {
             UInt32 ReadTimeout = 75;
             UInt32 WriteTimeout = 75;
-            byte[] WriteByteArrarOut = new byte[20];
+            byte[] WriteByteArrayOut = new byte[20];
             byte[] ByteArray = new byte[20];
             FTD2XX_NET.FTDI.FT_STATUS ftStatus = FTDI.FT_STATUS.FT_OK;
             uint RxBytes = 0;
 
             FTD2XX_NET.FTDI myFtdiDevice = new FTDI();
 
-            uint Hlavni = 0;
+            uint PocetZarizeni = 0;
 
-            ftStatus = myFtdiDevice.GetNumberOfDevices(ref Hlavni);
+            ftStatus = myFtdiDevice.GetNumberOfDevices(ref PocetZarizeni);
             UsbDataOK = false;
-            if (Hlavni > 0)
+            if (PocetZarizeni > 0)
             {
                 ftStatus = myFtdiDevice.OpenBySerialNumber(SN);
                 myFtdiDevice.SetTimeouts(ReadTimeout, WriteTimeout);
@@ -629,21 +629,21 @@ namespace SetCidlo
                         T++;
                     }
 
-                    WriteByteArrarOut[0] = 46;
-                    WriteByteArrarOut[1] = 87;
-                    WriteByteArrarOut[2] = 65;
-                    WriteByteArrarOut[3] = AdresaH;
-                    WriteByteArrarOut[4] = AdresaL;
-                    myFtdiDevice.Write(WriteByteArrarOut, 5, ref txBytes);
+                    WriteByteArrayOut[0] = 46;
+                    WriteByteArrayOut[1] = 87;
+                    WriteByteArrayOut[2] = 65;
+                    WriteByteArrayOut[3] = AdresaH;
+                    WriteByteArrayOut[4] = AdresaL;
+                    myFtdiDevice.Write(WriteByteArrayOut, 5, ref txBytes);
                     System.Threading.Thread.Sleep(10);
                     ftStatus = myFtdiDevice.Read(ByteArray, 1, ref RxBytes);
 
-                    WriteByteArrarOut[1] = 87;
-                    WriteByteArrarOut[2] = 66;
-                    WriteByteArrarOut[3] = 2;
-                    WriteByteArrarOut[4] = DataL;
-                    WriteByteArrarOut[5] = DataH;
-                    myFtdiDevice.Write(WriteByteArrarOut, 6, ref txBytes);
+                    WriteByteArrayOut[1] = 87;
+                    WriteByteArrayOut[2] = 66;
+                    WriteByteArrayOut[3] = 2;
+                    WriteByteArrayOut[4] = DataL;
+                    WriteByteArrayOut[5] = DataH;
+                    myFtdiDevice.Write(WriteByteArrayOut, 6, ref txBytes);
                     System.Threading.Thread.Sleep(10);
                     ftStatus = myFtdiDevice.Read(ByteArray, 1, ref RxBytes);
 

@@ -50,20 +50,19 @@ namespace SetCidlo
         ///</summary>
         public bool Select()
         {
-            // Despite its name, this is true only when the dialog closed with OK and an item was
-            // read from the port list.
-            bool Cancel = false;
+            // True only when the dialog closed with OK and an item was read from the port list.
+            bool Vybrano = false;
             FormVyberDriver WinSel = new FormVyberDriver();
             if (WinSel.ShowDialog() == DialogResult.OK)
             {
-                Cancel = true;
-                ComboBoxItem Select = (ComboBoxItem)WinSel.cbPORT.SelectedItem;
-                _Text = Select.Text;
-                _SN = Select.SN;
-                _Typ = Select.Typ;
+                Vybrano = true;
+                ComboBoxItem Polozka = (ComboBoxItem)WinSel.cbPORT.SelectedItem;
+                _Text = Polozka.Text;
+                _SN = Polozka.SN;
+                _Typ = Polozka.Typ;
             }
             WinSel.Dispose();
-            return Cancel;
+            return Vybrano;
         }
     }
 }

@@ -19,8 +19,8 @@ namespace SetCidlo
 
         private void InitializeComponent()
         {
-            this.Form2_02 = new Label();
-            this.Form2_03 = new Label();
+            this.VyrobaLbDatum = new Label();
+            this.VyrobaLbVyrCislo = new Label();
             this.DatVyr = new DateTimePicker();
             this.btOK = new Button();
             this.btZpet = new Button();
@@ -30,45 +30,45 @@ namespace SetCidlo
             this.VyrobaLbTyp = new Label();
             this.cbTyp = new ComboBox();
             this.nbSerial = new NumericUpDown();
-            this.label1 = new Label();
+            this.lbVerzeSW = new Label();
             this.nbVerze = new NumericUpDown();
             this.nbPodVerze = new NumericUpDown();
-            this.label2 = new Label();
+            this.lbProgUSB = new Label();
             this.nbUSBPrefix = new NumericUpDown();
             this.cbProgUSB = new CheckBox();
-            this.label3 = new Label();
+            this.lbUSBPrefix = new Label();
             this.cbAdd = new CheckBox();
-            this.groupBox2 = new GroupBox();
-            this.groupBox3 = new GroupBox();
-            this.groupBox1 = new GroupBox();
+            this.grpSenzor = new GroupBox();
+            this.grpUSB = new GroupBox();
+            this.grpProgramovani = new GroupBox();
 
             this.statusStrip1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.nbSerial)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.nbVerze)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.nbPodVerze)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.nbUSBPrefix)).BeginInit();
-            this.groupBox2.SuspendLayout();
-            this.groupBox3.SuspendLayout();
-            this.groupBox1.SuspendLayout();
+            this.grpSenzor.SuspendLayout();
+            this.grpUSB.SuspendLayout();
+            this.grpProgramovani.SuspendLayout();
             this.SuspendLayout();
             // 
-            // Form2_02
+            // VyrobaLbDatum
             // 
-            this.Form2_02.AutoSize = true;
-            this.Form2_02.Location = new Point(6, 48);
-            this.Form2_02.Name = "Form2_02";
-            this.Form2_02.Size = new Size(54, 13);
-            this.Form2_02.TabIndex = 0;
-            this.Form2_02.Text = "Form2_02";
+            this.VyrobaLbDatum.AutoSize = true;
+            this.VyrobaLbDatum.Location = new Point(6, 48);
+            this.VyrobaLbDatum.Name = "VyrobaLbDatum";
+            this.VyrobaLbDatum.Size = new Size(54, 13);
+            this.VyrobaLbDatum.TabIndex = 0;
+            this.VyrobaLbDatum.Text = "Form2_02";
             // 
-            // Form2_03
+            // VyrobaLbVyrCislo
             // 
-            this.Form2_03.AutoSize = true;
-            this.Form2_03.Location = new Point(6, 74);
-            this.Form2_03.Name = "Form2_03";
-            this.Form2_03.Size = new Size(54, 13);
-            this.Form2_03.TabIndex = 1;
-            this.Form2_03.Text = "Form2_03";
+            this.VyrobaLbVyrCislo.AutoSize = true;
+            this.VyrobaLbVyrCislo.Location = new Point(6, 74);
+            this.VyrobaLbVyrCislo.Name = "VyrobaLbVyrCislo";
+            this.VyrobaLbVyrCislo.Size = new Size(54, 13);
+            this.VyrobaLbVyrCislo.TabIndex = 1;
+            this.VyrobaLbVyrCislo.Text = "Form2_03";
             // 
             // DatVyr
             // 
@@ -87,7 +87,7 @@ namespace SetCidlo
             this.btOK.TabIndex = 5;
             this.btOK.Text = "btOK";
             this.btOK.UseVisualStyleBackColor = true;
-            this.btOK.Click += new System.EventHandler(this.button1_Click);
+            this.btOK.Click += new System.EventHandler(this.btOK_Click);
             // 
             // btZpet
             // 
@@ -97,7 +97,7 @@ namespace SetCidlo
             this.btZpet.TabIndex = 6;
             this.btZpet.Text = "btZpet";
             this.btZpet.UseVisualStyleBackColor = true;
-            this.btZpet.Click += new System.EventHandler(this.button2_Click);
+            this.btZpet.Click += new System.EventHandler(this.btZpet_Click);
             // 
             // statusStrip1
             // 
@@ -155,14 +155,14 @@ namespace SetCidlo
             this.nbSerial.TextAlign = HorizontalAlignment.Right;
             this.nbSerial.Value = new decimal(new int[] { 1, 0, 0, 0 });
             // 
-            // label1
+            // lbVerzeSW
             // 
-            this.label1.AutoSize = true;
-            this.label1.Location = new Point(6, 100);
-            this.label1.Name = "label1";
-            this.label1.Size = new Size(55, 13);
-            this.label1.TabIndex = 11;
-            this.label1.Text = "Verze SW";
+            this.lbVerzeSW.AutoSize = true;
+            this.lbVerzeSW.Location = new Point(6, 100);
+            this.lbVerzeSW.Name = "lbVerzeSW";
+            this.lbVerzeSW.Size = new Size(55, 13);
+            this.lbVerzeSW.TabIndex = 11;
+            this.lbVerzeSW.Text = "Verze SW";
             // 
             // nbVerze
             // 
@@ -182,14 +182,14 @@ namespace SetCidlo
             this.nbPodVerze.Size = new Size(43, 20);
             this.nbPodVerze.TabIndex = 13;
             // 
-            // label2
+            // lbProgUSB
             // 
-            this.label2.AutoSize = true;
-            this.label2.Location = new Point(6, 16);
-            this.label2.Name = "label2";
-            this.label2.Size = new Size(92, 13);
-            this.label2.TabIndex = 14;
-            this.label2.Text = "Programovat USB";
+            this.lbProgUSB.AutoSize = true;
+            this.lbProgUSB.Location = new Point(6, 16);
+            this.lbProgUSB.Name = "lbProgUSB";
+            this.lbProgUSB.Size = new Size(92, 13);
+            this.lbProgUSB.TabIndex = 14;
+            this.lbProgUSB.Text = "Programovat USB";
             // 
             // nbUSBPrefix
             // 
@@ -210,14 +210,14 @@ namespace SetCidlo
             this.cbProgUSB.TabIndex = 16;
             this.cbProgUSB.UseVisualStyleBackColor = true;
             // 
-            // label3
+            // lbUSBPrefix
             // 
-            this.label3.AutoSize = true;
-            this.label3.Location = new Point(6, 37);
-            this.label3.Name = "label3";
-            this.label3.Size = new Size(57, 13);
-            this.label3.TabIndex = 17;
-            this.label3.Text = "USB prefix";
+            this.lbUSBPrefix.AutoSize = true;
+            this.lbUSBPrefix.Location = new Point(6, 37);
+            this.lbUSBPrefix.Name = "lbUSBPrefix";
+            this.lbUSBPrefix.Size = new Size(57, 13);
+            this.lbUSBPrefix.TabIndex = 17;
+            this.lbUSBPrefix.Text = "USB prefix";
             // 
             // cbAdd
             // 
@@ -229,46 +229,46 @@ namespace SetCidlo
             this.cbAdd.Text = "Přičítat SN";
             this.cbAdd.UseVisualStyleBackColor = true;
             // 
-            // groupBox2
+            // grpSenzor
             // 
-            this.groupBox2.Controls.Add(this.VyrobaLbTyp);
-            this.groupBox2.Controls.Add(this.cbTyp);
-            this.groupBox2.Controls.Add(this.DatVyr);
-            this.groupBox2.Controls.Add(this.Form2_02);
-            this.groupBox2.Controls.Add(this.nbSerial);
-            this.groupBox2.Controls.Add(this.Form2_03);
-            this.groupBox2.Controls.Add(this.label1);
-            this.groupBox2.Controls.Add(this.nbVerze);
-            this.groupBox2.Controls.Add(this.nbPodVerze);
-            this.groupBox2.Location = new Point(6, 3);
-            this.groupBox2.Name = "groupBox2";
-            this.groupBox2.Size = new Size(234, 131);
-            this.groupBox2.TabIndex = 19;
-            this.groupBox2.TabStop = false;
-            this.groupBox2.Text = "Senzor";
+            this.grpSenzor.Controls.Add(this.VyrobaLbTyp);
+            this.grpSenzor.Controls.Add(this.cbTyp);
+            this.grpSenzor.Controls.Add(this.DatVyr);
+            this.grpSenzor.Controls.Add(this.VyrobaLbDatum);
+            this.grpSenzor.Controls.Add(this.nbSerial);
+            this.grpSenzor.Controls.Add(this.VyrobaLbVyrCislo);
+            this.grpSenzor.Controls.Add(this.lbVerzeSW);
+            this.grpSenzor.Controls.Add(this.nbVerze);
+            this.grpSenzor.Controls.Add(this.nbPodVerze);
+            this.grpSenzor.Location = new Point(6, 3);
+            this.grpSenzor.Name = "grpSenzor";
+            this.grpSenzor.Size = new Size(234, 131);
+            this.grpSenzor.TabIndex = 19;
+            this.grpSenzor.TabStop = false;
+            this.grpSenzor.Text = "Senzor";
             // 
-            // groupBox3
+            // grpUSB
             // 
-            this.groupBox3.Controls.Add(this.label2);
-            this.groupBox3.Controls.Add(this.cbProgUSB);
-            this.groupBox3.Controls.Add(this.nbUSBPrefix);
-            this.groupBox3.Controls.Add(this.label3);
-            this.groupBox3.Location = new Point(6, 140);
-            this.groupBox3.Name = "groupBox3";
-            this.groupBox3.Size = new Size(234, 66);
-            this.groupBox3.TabIndex = 20;
-            this.groupBox3.TabStop = false;
-            this.groupBox3.Text = "USB";
+            this.grpUSB.Controls.Add(this.lbProgUSB);
+            this.grpUSB.Controls.Add(this.cbProgUSB);
+            this.grpUSB.Controls.Add(this.nbUSBPrefix);
+            this.grpUSB.Controls.Add(this.lbUSBPrefix);
+            this.grpUSB.Location = new Point(6, 140);
+            this.grpUSB.Name = "grpUSB";
+            this.grpUSB.Size = new Size(234, 66);
+            this.grpUSB.TabIndex = 20;
+            this.grpUSB.TabStop = false;
+            this.grpUSB.Text = "USB";
             // 
-            // groupBox1
+            // grpProgramovani
             // 
-            this.groupBox1.Controls.Add(this.cbAdd);
-            this.groupBox1.Location = new Point(257, 140);
-            this.groupBox1.Name = "groupBox1";
-            this.groupBox1.Size = new Size(92, 66);
-            this.groupBox1.TabIndex = 21;
-            this.groupBox1.TabStop = false;
-            this.groupBox1.Text = "Programování";
+            this.grpProgramovani.Controls.Add(this.cbAdd);
+            this.grpProgramovani.Location = new Point(257, 140);
+            this.grpProgramovani.Name = "grpProgramovani";
+            this.grpProgramovani.Size = new Size(92, 66);
+            this.grpProgramovani.TabIndex = 21;
+            this.grpProgramovani.TabStop = false;
+            this.grpProgramovani.Text = "Programování";
             // 
             // Vyroba
             // 
@@ -276,9 +276,9 @@ namespace SetCidlo
             this.AutoScaleMode = AutoScaleMode.Font;
             this.ClientSize = new Size(361, 232);
             this.ControlBox = false;
-            this.Controls.Add(this.groupBox1);
-            this.Controls.Add(this.groupBox3);
-            this.Controls.Add(this.groupBox2);
+            this.Controls.Add(this.grpProgramovani);
+            this.Controls.Add(this.grpUSB);
+            this.Controls.Add(this.grpSenzor);
 
             this.Controls.Add(this.btZpet);
             this.Controls.Add(this.btOK);
@@ -297,17 +297,17 @@ namespace SetCidlo
             ((System.ComponentModel.ISupportInitialize)(this.nbVerze)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.nbPodVerze)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.nbUSBPrefix)).EndInit();
-            this.groupBox2.ResumeLayout(false);
-            this.groupBox2.PerformLayout();
-            this.groupBox3.ResumeLayout(false);
-            this.groupBox3.PerformLayout();
-            this.groupBox1.ResumeLayout(false);
-            this.groupBox1.PerformLayout();
+            this.grpSenzor.ResumeLayout(false);
+            this.grpSenzor.PerformLayout();
+            this.grpUSB.ResumeLayout(false);
+            this.grpUSB.PerformLayout();
+            this.grpProgramovani.ResumeLayout(false);
+            this.grpProgramovani.PerformLayout();
             this.ResumeLayout(false);
         }
 
-        private Label Form2_02;
-        private Label Form2_03;
+        private Label VyrobaLbDatum;
+        private Label VyrobaLbVyrCislo;
         private Button btOK;
         private Button btZpet;
         public DateTimePicker DatVyr;
@@ -317,16 +317,16 @@ namespace SetCidlo
         private Label VyrobaLbTyp;
         public ComboBox cbTyp;
         public NumericUpDown nbSerial;
-        private Label label1;
+        private Label lbVerzeSW;
         private NumericUpDown nbVerze;
         private NumericUpDown nbPodVerze;
-        private Label label2;
+        private Label lbProgUSB;
         private NumericUpDown nbUSBPrefix;
         private CheckBox cbProgUSB;
-        private Label label3;
+        private Label lbUSBPrefix;
         private CheckBox cbAdd;
-        private GroupBox groupBox2;
-        private GroupBox groupBox3;
-        private GroupBox groupBox1;
+        private GroupBox grpSenzor;
+        private GroupBox grpUSB;
+        private GroupBox grpProgramovani;
     }
 }

@@ -19,35 +19,35 @@ namespace SetCidlo
             btZpet.Text = Program.Texty("TlacitkoZpet");
             this.Text = Program.Texty("Form2_00");
             VyrobaLbTyp.Text = Program.Texty("Form2_01");
-            Form2_02.Text = Program.Texty("Form2_02");
-            Form2_03.Text = Program.Texty("Form2_03");
+            VyrobaLbDatum.Text = Program.Texty("Form2_02");
+            VyrobaLbVyrCislo.Text = Program.Texty("Form2_03");
 
             //  NAPLNĚNÍ SEZNAMU VYRÁBĚNÝCH TYPŮ...
-            ComboBoxItem Item161 = new ComboBoxItem();
-            Item161.Text = "M673";
-            Item161.Value = Convert.ToByte(16);
-            ComboBoxItem Item171 = new ComboBoxItem();
-            Item171.Text = "M673B";
-            Item171.Value = Convert.ToByte(17);
-            ComboBoxItem Item21 = new ComboBoxItem();
-            Item21.Text = "M1524";
-            Item21.Value = Convert.ToByte(2);
-            ComboBoxItem Item601 = new ComboBoxItem();
-            Item601.Text = "M1524B";
-            Item601.Value = Convert.ToByte(60);
-            ComboBoxItem Item22 = new ComboBoxItem();
-            Item22.Text = "M1525";
-            Item22.Value = Convert.ToByte(3);
-            ComboBoxItem Item611 = new ComboBoxItem();
-            Item611.Text = "M1525B";
-            Item611.Value = Convert.ToByte(61);
+            ComboBoxItem ItemM673 = new ComboBoxItem();
+            ItemM673.Text = "M673";
+            ItemM673.Value = Convert.ToByte(16);
+            ComboBoxItem ItemM673B = new ComboBoxItem();
+            ItemM673B.Text = "M673B";
+            ItemM673B.Value = Convert.ToByte(17);
+            ComboBoxItem ItemM1524 = new ComboBoxItem();
+            ItemM1524.Text = "M1524";
+            ItemM1524.Value = Convert.ToByte(2);
+            ComboBoxItem ItemM1524B = new ComboBoxItem();
+            ItemM1524B.Text = "M1524B";
+            ItemM1524B.Value = Convert.ToByte(60);
+            ComboBoxItem ItemM1525 = new ComboBoxItem();
+            ItemM1525.Text = "M1525";
+            ItemM1525.Value = Convert.ToByte(3);
+            ComboBoxItem ItemM1525B = new ComboBoxItem();
+            ItemM1525B.Text = "M1525B";
+            ItemM1525B.Value = Convert.ToByte(61);
 
-            cbTyp.Items.Add(Item161);
-            cbTyp.Items.Add(Item171);
-            cbTyp.Items.Add(Item21);
-            cbTyp.Items.Add(Item601);
-            cbTyp.Items.Add(Item22);
-            cbTyp.Items.Add(Item611);
+            cbTyp.Items.Add(ItemM673);
+            cbTyp.Items.Add(ItemM673B);
+            cbTyp.Items.Add(ItemM1524);
+            cbTyp.Items.Add(ItemM1524B);
+            cbTyp.Items.Add(ItemM1525);
+            cbTyp.Items.Add(ItemM1525B);
 
             cbTyp.ValueMember = "Value";
             cbTyp.DisplayMember = "Text";
@@ -77,7 +77,7 @@ namespace SetCidlo
         }
 
         //  STORNO PROCESU *********************************************************************
-        private void button2_Click(object sender, EventArgs e)
+        private void btZpet_Click(object sender, EventArgs e)
         {
             this.DialogResult = DialogResult.Cancel;
             this.Close();
@@ -85,7 +85,7 @@ namespace SetCidlo
 
         //  ZAPSÁNÍ =================================================================
         //  *****************************************************************************
-        private void button1_Click(object sender, EventArgs e)
+        private void btOK_Click(object sender, EventArgs e)
         {
             bool USBOtevřeno = false;
 

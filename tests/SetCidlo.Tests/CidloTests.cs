@@ -30,7 +30,7 @@ namespace SetCidlo.Tests
             using (new Okna().Odpoved(Adapter("14/0002")))
                 Assert.True((bool)Volej(m, "ProcessCmdKey", zprava, Keys.F5));
             Assert.Equal("M673", Text(m, "lbTyp"));
-            Assert.Equal("000002", Text(m, "lbVyrCisloVylue"));
+            Assert.Equal("000002", Text(m, "lbVyrCisloValue"));
             Assert.Equal("5.2", Text(m, "lbVerze"));
             Assert.Equal("20.05.2024", Text(m, "lbDatVyrValue"));
             Assert.Equal(1, Prvek<ComboBox>(m, "cbVentil").SelectedIndex);
@@ -159,7 +159,7 @@ namespace SetCidlo.Tests
             Assert.False(Prvek<CheckBox>(m, "chbPooplach").Checked);
             Assert.Equal(2, Prvek<ComboBox>(m, "cbSignalizace").SelectedIndex);
             Assert.Equal(1.5M, Cislo(m, "numStart"));
-            Assert.Equal("000002", Text(m, "lbVyrCisloVylue"));
+            Assert.Equal("000002", Text(m, "lbVyrCisloValue"));
         }
 
         [Fact]

@@ -159,7 +159,7 @@ namespace SetCidlo.Tests
 
             MainForm m = new MainForm();
             Nacti(m, "14/0007");
-            Assert.Equal("000007", Prvek<Label>(m, "lbVyrCisloVylue").Text);
+            Assert.Equal("000007", Prvek<Label>(m, "lbVyrCisloValue").Text);
             Assert.Equal("5.3", Prvek<Label>(m, "lbVerze").Text);
             Assert.Equal("01.12.2026", Prvek<Label>(m, "lbDatVyrValue").Text);
 
