@@ -76,7 +76,6 @@ namespace SetCidlo
             UInt32 PocetRX = 0, PocetBytuTX = 0;
             // Stays -1 unless exactly three bytes arrive and the third is 13.
             int DelkaBloku = -1;
-            UInt32 Delka;
             byte[] RX = new byte[3];
             Zarizeni.SetTimeouts(500, 500);
             Zarizeni.Write("B", 1, ref PocetBytuTX);
@@ -85,8 +84,7 @@ namespace SetCidlo
             if ((FTDIStatus == FTDI.FT_STATUS.FT_OK) && (PocetRX == 3) && (RX[2] == 13))
             {
                 // High byte comes first, so bytes 0x01 0x00 give a block length of 256.
-                Delka = (UInt32)(RX[0] * 256 + RX[1]);
-                DelkaBloku = (int)Delka;
+                DelkaBloku = RX[0] * 256 + RX[1];
             }
             return DelkaBloku;
         }

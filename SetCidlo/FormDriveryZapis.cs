@@ -74,11 +74,11 @@ namespace SetCidlo
                     for (uint i = 0; i < ftdi_pocet; i++)
                     {
                         // Zobrazit jenom čidla IRS01 a čidla zvoleného typu
-                        if ((ftdi_Device_List[i].Description.ToString() == "IRS01") || (ftdi_Device_List[i].Description.ToString() == filtrTypCidla))
+                        if ((ftdi_Device_List[i].Description == "IRS01") || (ftdi_Device_List[i].Description == filtrTypCidla))
                         {
                             ComboBoxItem item = new ComboBoxItem();
-                            item.Text = ftdi_Device_List[i].Description.ToString() + " " + Texty.Text("VyrobniCisloZkratka") + ftdi_Device_List[i].SerialNumber.ToString();
-                            item.SN = ftdi_Device_List[i].SerialNumber.ToString();
+                            item.Text = ftdi_Device_List[i].Description + " " + Texty.Text("VyrobniCisloZkratka") + ftdi_Device_List[i].SerialNumber;
+                            item.SN = ftdi_Device_List[i].SerialNumber;
                             // Value is the position in the FTDI device list at load time, not the
                             // row in lstDrivery, because skipped devices leave gaps. For example,
                             // if device 0 is another type and device 1 is IRS01, the first row

@@ -206,7 +206,7 @@ namespace SetCidlo
             }
             // Register 44 holds millivolts, so 5200 shows as 5.2. A stored value outside the
             // control's 5–10 range shows as the nearer end of it.
-            numSTOP.Value = Math.Min(numSTOP.Maximum, Math.Max(numSTOP.Minimum, (decimal)Vypnuti / (decimal)1000));
+            numSTOP.Value = Math.Min(numSTOP.Maximum, Math.Max(numSTOP.Minimum, (decimal)Vypnuti / 1000));
             // This block must stay last, because the version branch above re-enables these
             // controls for every user level.
             if (Program.TypHesla == Program.HesloTyp.BezHesla) // bez hesla
@@ -260,13 +260,13 @@ namespace SetCidlo
             // The cut-off voltage goes to the device in millivolts as a high/low byte pair. For
             // example 5.2 V gives 5200 = 0x1450, so HB = 0x14 and LB = 0x50. The control's 5–10 V
             // range keeps this within 16 bits.
-            HB = (byte)((int)((decimal)(numSTOP.Value) * 1000) >> 8);
-            LB = (byte)((int)((decimal)(numSTOP.Value) * 1000) & 0xFF);
+            HB = (byte)((int)(numSTOP.Value * 1000) >> 8);
+            LB = (byte)((int)(numSTOP.Value * 1000) & 0xFF);
 
             // btZapis is enabled only after a successful read. A box left with no selection, because
             // the device holds a value that its list lacks, writes back the value read.
             if (cbVykon.SelectedItem != null)
-                Vykon = (int)((ListItem)cbVykon.SelectedItem).Value;
+                Vykon = ((ListItem)cbVykon.SelectedItem).Value;
             ushort casovani = (UInt16)(cbInterval.SelectedItem == null ? Casovani : ((ListItem)cbInterval.SelectedItem).Value);
 
             // A failed write does not stop the sequence. Every register is still attempted, and

@@ -109,8 +109,7 @@ namespace SetCidlo
 
         private void btOK_Click(object sender, EventArgs e)
         {
-            LanguageItem x = new LanguageItem();
-            x = (LanguageItem)cbJazyk.SelectedItem;
+            LanguageItem x = (LanguageItem)cbJazyk.SelectedItem;
             // The culture is stored and the configuration is saved at once. The texts of this open
             // form are not re-read here.
             Program.JazykAplikace = x.Value.ToString();

@@ -75,9 +75,9 @@ namespace SetCidlo
             DataOdeslat[29] = Convert.ToByte((chbAutSplachPocet.Checked)?1:0);
             DataOdeslat[30] = Convert.ToByte(numAutPocet.Value);
             DataOdeslat[31] = Convert.ToByte(numCitlivost.Value);
-            DataOdeslat[32] = Convert.ToByte(Rok);
-            DataOdeslat[33] = Convert.ToByte(Mesic);
-            DataOdeslat[34] = Convert.ToByte(Den);
+            DataOdeslat[32] = Rok;
+            DataOdeslat[33] = Mesic;
+            DataOdeslat[34] = Den;
             // The counter is split into four bytes, most significant first, as the decoders read
             // it. For example, 70000 gives 0, 1, 17 and 112.
             UInt32 cidloPocet = CPocet;
@@ -115,16 +115,15 @@ namespace SetCidlo
             // base of 1936. For example, HlidaniNapeti = 6 sends 2079, split as 0x1F low and 0x08
             // high. The decimal to UInt16 cast throws OverflowException if the result is negative
             // or above 65535.
-            decimal val = 1936;
-            decimal val2 = ((HlidaniNapeti - 5) * 143 + val);
-            DataOdeslat[49] = Program.WordToByte((UInt16)(val2), false);
-            DataOdeslat[50] = Program.WordToByte((UInt16)(val2), true);
+            decimal napeti = (HlidaniNapeti - 5) * 143 + 1936;
+            DataOdeslat[49] = Program.WordToByte((UInt16)napeti, false);
+            DataOdeslat[50] = Program.WordToByte((UInt16)napeti, true);
             // The service interval occupies three bytes stored low first at 52..54. For example,
             // 100000 gives 1 in byte 54 and 34464 in the low word, which is 0xA0 in byte 52 and
             // 0x86 in byte 53. Values of 16777216 or more make Convert.ToByte throw.
-            DataOdeslat[54] = Convert.ToByte(Math.Truncate((decimal)ServisInterval / 65536)); //MSB, 3 bajty
-            DataOdeslat[53] = Program.WordToByte((UInt16)((decimal)ServisInterval % 65536), true);
-            DataOdeslat[52] = Program.WordToByte((UInt16)((decimal)ServisInterval % 65536), false); //LSB
+            DataOdeslat[54] = Convert.ToByte(ServisInterval / 65536); //MSB, 3 bajty
+            DataOdeslat[53] = Program.WordToByte((UInt16)(ServisInterval % 65536), true);
+            DataOdeslat[52] = Program.WordToByte((UInt16)(ServisInterval % 65536), false); //LSB
             DataOdeslat[51] = 1; // Servis povolen
             // When service is disabled, all three interval bytes become 0xFF and the enable flag
             // becomes 0, overriding the values written just above.
@@ -138,10 +137,10 @@ namespace SetCidlo
             // The power level sits in the top three bits of the byte. Convert.ToByte throws for
             // any Vykon above 7, because 8 << 5 is 256.
             DataOdeslat[55] = Convert.ToByte(Vykon << 5);
-            DataOdeslat[56] = Program.WordToByte((UInt16)(decimal)SenzorOff, false); //OFF, 
-            DataOdeslat[57] = Program.WordToByte((UInt16)(decimal)SenzorOff, true);
-            DataOdeslat[58] = Program.WordToByte((UInt16)(decimal)SenzorON, false); //ON,
-            DataOdeslat[59] = Program.WordToByte((UInt16)(decimal)SenzorON, true);
+            DataOdeslat[56] = Program.WordToByte((UInt16)SenzorOff, false); //OFF, 
+            DataOdeslat[57] = Program.WordToByte((UInt16)SenzorOff, true);
+            DataOdeslat[58] = Program.WordToByte((UInt16)SenzorON, false); //ON,
+            DataOdeslat[59] = Program.WordToByte((UInt16)SenzorON, true);
             if(InverzeSnimani == true)
             {
                 DataOdeslat[60] = 1;
@@ -160,20 +159,20 @@ namespace SetCidlo
         {
             // Each write is a pair of commands. ".WA" sets the target address, and then ".WB"
             // carries the size byte followed by the data. The address command must come first.
-            DataCommand[0] = (byte)46; // "." znak
-            DataCommand[1] = (byte)87; // "W" znak 
-            DataCommand[2] = (byte)65; // "A" znak 
-            DataCommand[3] = (byte)7; // adresa nastaveni
-            DataCommand[4] = (byte)0; // velikost nastaveni
+            DataCommand[0] = 46; // "." znak
+            DataCommand[1] = 87; // "W" znak 
+            DataCommand[2] = 65; // "A" znak 
+            DataCommand[3] = 7; // adresa nastaveni
+            DataCommand[4] = 0; // velikost nastaveni
             OdesliData(5, 0);
 
-            DataCommand[0] = (byte)46; // "." znak
-            DataCommand[1] = (byte)87; // "W" znak 
-            DataCommand[2] = (byte)66; // "B" znak 
+            DataCommand[0] = 46; // "." znak
+            DataCommand[1] = 87; // "W" znak 
+            DataCommand[2] = 66; // "B" znak 
             // The size of 45 counts the unused byte 4 plus the 44 data bytes 5..48, so OdesliData
             // is told 49 bytes in total.
-            DataCommand[3] = (byte)45; // velikost nastaveni
-            DataCommand[4] = Convert.ToByte(0);  // nepouzito
+            DataCommand[3] = 45; // velikost nastaveni
+            DataCommand[4] = 0;  // nepouzito
             //Nastaveni ventlilu
             DataCommand[5] = Program.WordToByte((UInt16)TL_nuPulsOtevri.Value, false);  // Delka pulsu pro otevreni ventilu, LSB
             DataCommand[6] = Program.WordToByte((UInt16)TL_nuPulsOtevri.Value, true); // Delka pulsu pro otevreni ventilu, MSB
@@ -231,22 +230,22 @@ namespace SetCidlo
         ////////////////////////////////////////////////////////////// PRIPRAV DATA M673C /////////////////////////////////////////////////////////////////
         private void PripravDataM673C()
         {
-            DataCommand[0] = (byte)46; // "." znak
-            DataCommand[1] = (byte)87; // "W" znak 
-            DataCommand[2] = (byte)65; // "A" znak 
+            DataCommand[0] = 46; // "." znak
+            DataCommand[1] = 87; // "W" znak 
+            DataCommand[2] = 65; // "A" znak 
             // The first block starts at address 7 with size 25, which covers addresses 7..31. The
             // second block therefore starts at address 32, keeping the data contiguous on the
             // device.
-            DataCommand[3] = (byte)7; // adresa nastaveni
-            DataCommand[4] = (byte)0; // velikost nastaveni
+            DataCommand[3] = 7; // adresa nastaveni
+            DataCommand[4] = 0; // velikost nastaveni
             OdesliData(5, 0);
 
-            DataCommand[0] = (byte)46; // "." znak
-            DataCommand[1] = (byte)87; // "W" znak 
-            DataCommand[2] = (byte)66; // "B" znak 
+            DataCommand[0] = 46; // "." znak
+            DataCommand[1] = 87; // "W" znak 
+            DataCommand[2] = 66; // "B" znak 
             // The size of 25 matches the data bytes 4..28. Changing the count requires changing
             // both this value and the length passed to OdesliData.
-            DataCommand[3] = (byte)25; // velikost nastaveni
+            DataCommand[3] = 25; // velikost nastaveni
             DataCommand[4] = Convert.ToByte((cbVentil.SelectedIndex == 1)?0:1);
             DataCommand[5] = Program.WordToByte((UInt16)numCasOtevrit.Value, false);  
             DataCommand[6] = Program.WordToByte((UInt16)numCasOtevrit.Value, true);   
@@ -278,18 +277,18 @@ namespace SetCidlo
             DataCommand[28] = Program.WordToByte((UInt16)(numAutCasSplach.Value * 1000), false);
             OdesliData(29, 0);
 
-            DataCommand[0] = (byte)46; // "." znak
-            DataCommand[1] = (byte)87; // "W" znak 
-            DataCommand[2] = (byte)65; // "A" znak 
-            DataCommand[3] = (byte)32; // adresa nastaveni
-            DataCommand[4] = (byte)0; // velikost nastaveni
+            DataCommand[0] = 46; // "." znak
+            DataCommand[1] = 87; // "W" znak 
+            DataCommand[2] = 65; // "A" znak 
+            DataCommand[3] = 32; // adresa nastaveni
+            DataCommand[4] = 0; // velikost nastaveni
             OdesliData(5, 0);
 
-            DataCommand[0] = (byte)46; // "." znak
-            DataCommand[1] = (byte)87; // "W" znak 
-            DataCommand[2] = (byte)66; // "B" znak 
+            DataCommand[0] = 46; // "." znak
+            DataCommand[1] = 87; // "W" znak 
+            DataCommand[2] = 66; // "B" znak 
             // The size of 5 matches the data bytes 4..8.
-            DataCommand[3] =(byte)5; // velikost nastaveni
+            DataCommand[3] = 5; // velikost nastaveni
             DataCommand[4] = Program.WordToByte((UInt16)(numAutCasSplach.Value * 1000), true);
             DataCommand[5] = Program.WordToByte((UInt16)(numAutPocetSplach.Value * 1000), false);
             DataCommand[6] = Program.WordToByte((UInt16)(numAutPocetSplach.Value * 1000), true);
@@ -333,9 +332,9 @@ namespace SetCidlo
             DataOdeslat[22] = Convert.ToByte((chbAutSplachPocet.Checked) ? 1 : 0);
             DataOdeslat[23] = Convert.ToByte(numAutPocet.Value);
             DataOdeslat[24] = Convert.ToByte(numCitlivost.Value);
-            DataOdeslat[25] = Convert.ToByte(Rok);
-            DataOdeslat[26] = Convert.ToByte(Mesic);
-            DataOdeslat[27] = Convert.ToByte(Den);
+            DataOdeslat[25] = Rok;
+            DataOdeslat[26] = Mesic;
+            DataOdeslat[27] = Den;
             UInt32 cidloPocet = CPocet;
             // The counter is split into four bytes, most significant first, as in the other
             // layouts.
@@ -387,9 +386,9 @@ namespace SetCidlo
             DataOdeslat[29] = Convert.ToByte((chbAutSplachPocet.Checked) ? 1 : 0);
             DataOdeslat[30] = Convert.ToByte(numAutPocet.Value);
             DataOdeslat[31] = Convert.ToByte(numCitlivost.Value);
-            DataOdeslat[32] = Convert.ToByte(Rok);
-            DataOdeslat[33] = Convert.ToByte(Mesic);
-            DataOdeslat[34] = Convert.ToByte(Den);
+            DataOdeslat[32] = Rok;
+            DataOdeslat[33] = Mesic;
+            DataOdeslat[34] = Den;
             UInt32 cidloPocet = CPocet;
             DataOdeslat[35] = Convert.ToByte(cidloPocet / 16777216);
             cidloPocet = cidloPocet % 16777216;
@@ -418,13 +417,12 @@ namespace SetCidlo
             DataOdeslat[48] = Convert.ToByte((cbVentil.SelectedIndex == 1) ? 1 : 0);
             // The voltage mapping is the same as in PripravDataM673B, (HlidaniNapeti - 5) * 143 +
             // 1936.
-            decimal val = 1936;
-            decimal val2 = ((HlidaniNapeti - 5) * 143 + val);
-            DataOdeslat[49] = Program.WordToByte((UInt16)val2, false);
-            DataOdeslat[50] = Program.WordToByte((UInt16)val2, true);
-            DataOdeslat[54] = Convert.ToByte(Math.Truncate((decimal)ServisInterval / 65536)); //MSB, 3 bajty
-            DataOdeslat[53] = Program.WordToByte((UInt16)((decimal)ServisInterval % 65536), true);
-            DataOdeslat[52] = Program.WordToByte((UInt16)((decimal)ServisInterval % 65536), false); //LSB
+            decimal napeti = (HlidaniNapeti - 5) * 143 + 1936;
+            DataOdeslat[49] = Program.WordToByte((UInt16)napeti, false);
+            DataOdeslat[50] = Program.WordToByte((UInt16)napeti, true);
+            DataOdeslat[54] = Convert.ToByte(ServisInterval / 65536); //MSB, 3 bajty
+            DataOdeslat[53] = Program.WordToByte((UInt16)(ServisInterval % 65536), true);
+            DataOdeslat[52] = Program.WordToByte((UInt16)(ServisInterval % 65536), false); //LSB
             DataOdeslat[51] = 1; // Servis povolen
             if (!ServisPovolen)
             {
@@ -435,10 +433,10 @@ namespace SetCidlo
             }
             // Vykon must be 0..7, or Convert.ToByte throws.
             DataOdeslat[55] = Convert.ToByte(Vykon << 5);
-            DataOdeslat[56] = Program.WordToByte((UInt16)(decimal)SenzorOff, false); //OFF, 
-            DataOdeslat[57] = Program.WordToByte((UInt16)(decimal)SenzorOff, true);
-            DataOdeslat[58] = Program.WordToByte((UInt16)(decimal)SenzorON, false); //ON,
-            DataOdeslat[59] = Program.WordToByte((UInt16)(decimal)SenzorON, true);
+            DataOdeslat[56] = Program.WordToByte((UInt16)SenzorOff, false); //OFF, 
+            DataOdeslat[57] = Program.WordToByte((UInt16)SenzorOff, true);
+            DataOdeslat[58] = Program.WordToByte((UInt16)SenzorON, false); //ON,
+            DataOdeslat[59] = Program.WordToByte((UInt16)SenzorON, true);
             if (InverzeSnimani == true)
             {
                 DataOdeslat[60] = 1;
