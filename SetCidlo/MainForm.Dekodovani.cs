@@ -102,23 +102,23 @@ namespace SetCidlo
             // writes the inverse, so both mappings must change together.
             cbVentil.SelectedIndex = (Data1[7] == 0 ? 1 : 0);
             // Uzitecne jsou od 8. bytu
-            NumPoleForm[3] = DecWordZPole(1, 8, 9);        // Cas otevreni
-            NumPoleForm[4] = DecWordZPole(1, 10, 11);      // Cas zavreni
+            NumPoleForm[(int)Program.NumPoleIndex.Otevreni] = DecWordZPole(1, 8, 9);        // Cas otevreni
+            NumPoleForm[(int)Program.NumPoleIndex.Zavreni] = DecWordZPole(1, 10, 11);      // Cas zavreni
             // Start and stop times are stored in device ticks, 20 per displayed unit on this
             // model. Example: a raw 100 shows as 5. The write path multiplies by 20 again.
-            NumPoleForm[0] = DecWordZPole(1, 13, 14) / 20; // Cas startu
-            NumPoleForm[1] = DecWordZPole(1, 15, 16) / 20; // Cas konce
+            NumPoleForm[(int)Program.NumPoleIndex.Start] = DecWordZPole(1, 13, 14) / 20; // Cas startu
+            NumPoleForm[(int)Program.NumPoleIndex.Stop] = DecWordZPole(1, 15, 16) / 20; // Cas konce
             // Durations are stored in thousandths, so a raw 2500 shows as 2.5.
-            NumPoleForm[2] = DecWordZPole(1, 17, 18) / 1000; // Delka splachnuti
-            NumPoleForm[10] = DecWordZPole(1, 20, 21) / 1000;  // Delka predoplachu
-            NumPoleForm[11] = DecWordZPole(1, 23, 24) / 1000;  // Delka pooplachu
-            NumPoleForm[12] = DecWordZPole(1, 25, 26) / 1000;  // Zpozdeni pooplachu
-            NumPoleForm[5] = Data1[28];                    // Auto splach cas
-            NumPoleForm[6] = DecWordZPole(1, 42, 43) / 1000;   // Automat delka
-            NumPoleForm[7] = Data1[30];                    // Auto splach pocet
-            NumPoleForm[8] = DecWordZPole(1, 44, 45) / 1000;   // Automat poclad
-            NumPoleForm[9] = DecWordZPole(1, 40, 41) / 1000;   // Automat zpozdeni
-            NumPoleForm[13] = Data1[31];                    // Citlivost
+            NumPoleForm[(int)Program.NumPoleIndex.Splachnuti] = DecWordZPole(1, 17, 18) / 1000; // Delka splachnuti
+            NumPoleForm[(int)Program.NumPoleIndex.Predoplach] = DecWordZPole(1, 20, 21) / 1000;  // Delka predoplachu
+            NumPoleForm[(int)Program.NumPoleIndex.Pooplach] = DecWordZPole(1, 23, 24) / 1000;  // Delka pooplachu
+            NumPoleForm[(int)Program.NumPoleIndex.PooplachZpozdeni] = DecWordZPole(1, 25, 26) / 1000;  // Zpozdeni pooplachu
+            NumPoleForm[(int)Program.NumPoleIndex.AutCas] = Data1[28];                    // Auto splach cas
+            NumPoleForm[(int)Program.NumPoleIndex.AutCasSplachnuti] = DecWordZPole(1, 42, 43) / 1000;   // Automat delka
+            NumPoleForm[(int)Program.NumPoleIndex.AutPocet] = Data1[30];                    // Auto splach pocet
+            NumPoleForm[(int)Program.NumPoleIndex.AutPocetSplachnuti] = DecWordZPole(1, 44, 45) / 1000;   // Automat poclad
+            NumPoleForm[(int)Program.NumPoleIndex.AutPocetZpozdeni] = DecWordZPole(1, 40, 41) / 1000;   // Automat zpozdeni
+            NumPoleForm[(int)Program.NumPoleIndex.Citlivost] = Data1[31];                    // Citlivost
             FormNaplnitNum();
 
             chbReverzVentil.Checked = (Data1[12] == 1);
@@ -195,38 +195,38 @@ namespace SetCidlo
             else
                 cbVentil.SelectedIndex = 0;
             // Uzitecne jsou od 8. bytu
-            NumPoleForm[3] = DecWordZPole(1, 8, 9);        // Cas otevreni
-            NumPoleForm[4] = DecWordZPole(1, 10, 11);      // Cas zavreni
+            NumPoleForm[(int)Program.NumPoleIndex.Otevreni] = DecWordZPole(1, 8, 9);        // Cas otevreni
+            NumPoleForm[(int)Program.NumPoleIndex.Zavreni] = DecWordZPole(1, 10, 11);      // Cas zavreni
             // The time scale for M673B depends on the firmware version read from byte 1, so the
             // version label must be set before this check. Example: version byte 51 gives "5.1"
             // and a divisor of 4.
             if (lbVerze.Text == "5.1")
             {
-                NumPoleForm[1] = DecWordZPole(1, 15, 16) / 4;  // Cas konce
-                NumPoleForm[0] = DecWordZPole(1, 13, 14) / 4;  // Cas startu
+                NumPoleForm[(int)Program.NumPoleIndex.Stop] = DecWordZPole(1, 15, 16) / 4;  // Cas konce
+                NumPoleForm[(int)Program.NumPoleIndex.Start] = DecWordZPole(1, 13, 14) / 4;  // Cas startu
             }
             else if (lbVerze.Text == "6.0")
             {
-                NumPoleForm[1] = DecWordZPole(1, 15, 16) / 100;  // Cas konce
-                NumPoleForm[0] = DecWordZPole(1, 13, 14) / 7;  // Cas startu
+                NumPoleForm[(int)Program.NumPoleIndex.Stop] = DecWordZPole(1, 15, 16) / 100;  // Cas konce
+                NumPoleForm[(int)Program.NumPoleIndex.Start] = DecWordZPole(1, 13, 14) / 7;  // Cas startu
             }
             else 
             {
-                NumPoleForm[1] = DecWordZPole(1, 15, 16) / 39;  // Cas konce
-                NumPoleForm[0] = DecWordZPole(1, 13, 14) / 4;  // Cas startu
+                NumPoleForm[(int)Program.NumPoleIndex.Stop] = DecWordZPole(1, 15, 16) / 39;  // Cas konce
+                NumPoleForm[(int)Program.NumPoleIndex.Start] = DecWordZPole(1, 13, 14) / 4;  // Cas startu
             }
-            NumPoleForm[2] = DecWordZPole(1, 17, 18) / 1000; // Delka splachnuti
-            NumPoleForm[10] = DecWordZPole(1, 20, 21) / 1000;  // Delka predoplachu
-            NumPoleForm[11] = DecWordZPole(1, 23, 24) / 1000;  // Delka pooplachu
-            NumPoleForm[12] = DecWordZPole(1, 25, 26) / 1000;  // Zpozdeni pooplachu
-            NumPoleForm[5] = Data1[28];                    // Auto splach cas
-            NumPoleForm[6] = DecWordZPole(1, 42, 43) / 1000;   // Automat delka
-            NumPoleForm[7] = Data1[30];                    // Auto splach pocet
+            NumPoleForm[(int)Program.NumPoleIndex.Splachnuti] = DecWordZPole(1, 17, 18) / 1000; // Delka splachnuti
+            NumPoleForm[(int)Program.NumPoleIndex.Predoplach] = DecWordZPole(1, 20, 21) / 1000;  // Delka predoplachu
+            NumPoleForm[(int)Program.NumPoleIndex.Pooplach] = DecWordZPole(1, 23, 24) / 1000;  // Delka pooplachu
+            NumPoleForm[(int)Program.NumPoleIndex.PooplachZpozdeni] = DecWordZPole(1, 25, 26) / 1000;  // Zpozdeni pooplachu
+            NumPoleForm[(int)Program.NumPoleIndex.AutCas] = Data1[28];                    // Auto splach cas
+            NumPoleForm[(int)Program.NumPoleIndex.AutCasSplachnuti] = DecWordZPole(1, 42, 43) / 1000;   // Automat delka
+            NumPoleForm[(int)Program.NumPoleIndex.AutPocet] = Data1[30];                    // Auto splach pocet
             // M673B has no sensitivity setting, so it is set to 0 to keep the value from an
             // earlier device out of the form.
-            NumPoleForm[13] = 0;
-            NumPoleForm[8] = DecWordZPole(1, 44, 45) / 1000;   // Automat poclad
-            NumPoleForm[9] = DecWordZPole(1, 40, 41) / 1000;   // Automat zpozdeni
+            NumPoleForm[(int)Program.NumPoleIndex.Citlivost] = 0;
+            NumPoleForm[(int)Program.NumPoleIndex.AutPocetSplachnuti] = DecWordZPole(1, 44, 45) / 1000;   // Automat poclad
+            NumPoleForm[(int)Program.NumPoleIndex.AutPocetZpozdeni] = DecWordZPole(1, 40, 41) / 1000;   // Automat zpozdeni
             FormNaplnitNum();
 
             chbReverzVentil.Checked = (Data1[12] == 1);
@@ -320,15 +320,11 @@ namespace SetCidlo
             panelTlac.Enabled = true;
             panelCidlo.Enabled = false;
 
-            Color c = new Color();
             // The colours are stored as red, green and blue bytes, each taken from every other
             // position in the array.
-            c = Color.FromArgb(Data1[21], Data1[23], Data1[25]);
-            TL_lbColorTrvale.BackColor = c;
-            c = Color.FromArgb(Data1[28], Data1[30], Data1[32]);
-            TL_lbColorMale.BackColor = c;
-            c = Color.FromArgb(Data1[34], Data1[36], Data1[38]);
-            TL_lbColorVelke.BackColor = c;
+            TL_lbColorTrvale.BackColor = Color.FromArgb(Data1[21], Data1[23], Data1[25]);
+            TL_lbColorMale.BackColor = Color.FromArgb(Data1[28], Data1[30], Data1[32]);
+            TL_lbColorVelke.BackColor = Color.FromArgb(Data1[34], Data1[36], Data1[38]);
 
             TL_nuDosvitMale.Value = Data1[40];
             TL_nuDosvitVelke.Value = Data1[41];
@@ -357,20 +353,20 @@ namespace SetCidlo
                 cbVentil.SelectedIndex = 0;
 
             // Uzitecne jsou od 8. bytu
-            NumPoleForm[3] = DecWordZPole(1, 8, 9);        // Cas otevreni
-            NumPoleForm[4] = DecWordZPole(1, 10, 11);      // Cas zavreni
-            NumPoleForm[0] = DecWordZPole(1, 13, 14) / 1000; // Cas startu
-            NumPoleForm[1] = DecWordZPole(1, 15, 16) / 1000; // Cas konce
-            NumPoleForm[2] = DecWordZPole(1, 17, 18) / 1000; // Delka splachnuti
-            NumPoleForm[10] = DecWordZPole(1, 19, 20) / 1000;  // Delka predoplachu
-            NumPoleForm[11] = DecWordZPole(1, 21, 22) / 1000;  // Delka pooplachu
-            NumPoleForm[12] = DecWordZPole(1, 23, 24) / 1000;  // Zpozdeni pooplachu
+            NumPoleForm[(int)Program.NumPoleIndex.Otevreni] = DecWordZPole(1, 8, 9);        // Cas otevreni
+            NumPoleForm[(int)Program.NumPoleIndex.Zavreni] = DecWordZPole(1, 10, 11);      // Cas zavreni
+            NumPoleForm[(int)Program.NumPoleIndex.Start] = DecWordZPole(1, 13, 14) / 1000; // Cas startu
+            NumPoleForm[(int)Program.NumPoleIndex.Stop] = DecWordZPole(1, 15, 16) / 1000; // Cas konce
+            NumPoleForm[(int)Program.NumPoleIndex.Splachnuti] = DecWordZPole(1, 17, 18) / 1000; // Delka splachnuti
+            NumPoleForm[(int)Program.NumPoleIndex.Predoplach] = DecWordZPole(1, 19, 20) / 1000;  // Delka predoplachu
+            NumPoleForm[(int)Program.NumPoleIndex.Pooplach] = DecWordZPole(1, 21, 22) / 1000;  // Delka pooplachu
+            NumPoleForm[(int)Program.NumPoleIndex.PooplachZpozdeni] = DecWordZPole(1, 23, 24) / 1000;  // Zpozdeni pooplachu
             // M673C stores the automatic flush interval in minutes, so dividing by 60 gives hours.
-            NumPoleForm[5] = DecWordZPole(1, 25, 26) / 60;  // Auto splach cas
-            NumPoleForm[6] = DecWordZPole(1, 31, 32) / 1000;   // Automat delka
-            NumPoleForm[7] = DecWordZPole(1, 27, 28);  // Auto splach pocet
-            NumPoleForm[8] = DecWordZPole(1, 33, 34) / 1000;   // Automat poclad
-            NumPoleForm[9] = DecWordZPole(1, 29, 30) / 1000;   // Automat zpozdeni
+            NumPoleForm[(int)Program.NumPoleIndex.AutCas] = DecWordZPole(1, 25, 26) / 60;  // Auto splach cas
+            NumPoleForm[(int)Program.NumPoleIndex.AutCasSplachnuti] = DecWordZPole(1, 31, 32) / 1000;   // Automat delka
+            NumPoleForm[(int)Program.NumPoleIndex.AutPocet] = DecWordZPole(1, 27, 28);  // Auto splach pocet
+            NumPoleForm[(int)Program.NumPoleIndex.AutPocetSplachnuti] = DecWordZPole(1, 33, 34) / 1000;   // Automat poclad
+            NumPoleForm[(int)Program.NumPoleIndex.AutPocetZpozdeni] = DecWordZPole(1, 29, 30) / 1000;   // Automat zpozdeni
             
 
             // M673C stores the list indexes directly, with no range check, so a value outside the
@@ -438,22 +434,22 @@ namespace SetCidlo
                 cbVentil.SelectedIndex = 0;
 
             // Uzitecne jsou od 8. bytu
-            NumPoleForm[3] = DecWordZPole(1, 8, 9);        // Cas otevreni
-            NumPoleForm[4] = DecWordZPole(1, 10, 11);      // Cas zavreni
-            NumPoleForm[0] = DecWordZPole(1, 13, 14) / 50; // Cas startu
-            NumPoleForm[1] = DecWordZPole(1, 15, 16) / 100; // Cas konce
-            NumPoleForm[2] = DecWordZPole(1, 17, 18) / 1000; // Delka splachnuti
-            NumPoleForm[10] = DecWordZPole(1, 20, 21) / 1000;  // Delka predoplachu
-            NumPoleForm[11] = DecWordZPole(1, 23, 24) / 1000;  // Delka pooplachu
-            NumPoleForm[12] = DecWordZPole(1, 25, 26) / 1000;  // Zpozdeni pooplachu
-            NumPoleForm[5] = Data1[28];                    // Auto splach cas
-            NumPoleForm[7] = Data1[30];                    // Auto splach pocet
-            NumPoleForm[13] = Data1[31];                   // Citlivost
+            NumPoleForm[(int)Program.NumPoleIndex.Otevreni] = DecWordZPole(1, 8, 9);        // Cas otevreni
+            NumPoleForm[(int)Program.NumPoleIndex.Zavreni] = DecWordZPole(1, 10, 11);      // Cas zavreni
+            NumPoleForm[(int)Program.NumPoleIndex.Start] = DecWordZPole(1, 13, 14) / 50; // Cas startu
+            NumPoleForm[(int)Program.NumPoleIndex.Stop] = DecWordZPole(1, 15, 16) / 100; // Cas konce
+            NumPoleForm[(int)Program.NumPoleIndex.Splachnuti] = DecWordZPole(1, 17, 18) / 1000; // Delka splachnuti
+            NumPoleForm[(int)Program.NumPoleIndex.Predoplach] = DecWordZPole(1, 20, 21) / 1000;  // Delka predoplachu
+            NumPoleForm[(int)Program.NumPoleIndex.Pooplach] = DecWordZPole(1, 23, 24) / 1000;  // Delka pooplachu
+            NumPoleForm[(int)Program.NumPoleIndex.PooplachZpozdeni] = DecWordZPole(1, 25, 26) / 1000;  // Zpozdeni pooplachu
+            NumPoleForm[(int)Program.NumPoleIndex.AutCas] = Data1[28];                    // Auto splach cas
+            NumPoleForm[(int)Program.NumPoleIndex.AutPocet] = Data1[30];                    // Auto splach pocet
+            NumPoleForm[(int)Program.NumPoleIndex.Citlivost] = Data1[31];                   // Citlivost
             // M152 has no automatic length settings, so placeholder values are put in to keep the
             // form fields inside their allowed ranges.
-            NumPoleForm[6] = 0.1M;  // Automat delka
-            NumPoleForm[8] = 0.1M;  // Automat poclad
-            NumPoleForm[9] = 1;  // Automat zpozdeni
+            NumPoleForm[(int)Program.NumPoleIndex.AutCasSplachnuti] = 0.1M;  // Automat delka
+            NumPoleForm[(int)Program.NumPoleIndex.AutPocetSplachnuti] = 0.1M;  // Automat poclad
+            NumPoleForm[(int)Program.NumPoleIndex.AutPocetZpozdeni] = 1;  // Automat zpozdeni
             FormNaplnitNum();
 
             chbReverzVentil.Checked = (Data1[12] == 1);
@@ -513,22 +509,22 @@ namespace SetCidlo
                 cbVentil.SelectedIndex = 0;
 
             // Uzitecne jsou od 8. bytu
-            NumPoleForm[3] = DecWordZPole(1, 8, 9);        // Cas otevreni
-            NumPoleForm[4] = DecWordZPole(1, 10, 11);      // Cas zavreni
-            NumPoleForm[0] = DecWordZPole(1, 13, 14) / 4; // Cas startu
-            NumPoleForm[1] = DecWordZPole(1, 15, 16) / 4; // Cas konce
+            NumPoleForm[(int)Program.NumPoleIndex.Otevreni] = DecWordZPole(1, 8, 9);        // Cas otevreni
+            NumPoleForm[(int)Program.NumPoleIndex.Zavreni] = DecWordZPole(1, 10, 11);      // Cas zavreni
+            NumPoleForm[(int)Program.NumPoleIndex.Start] = DecWordZPole(1, 13, 14) / 4; // Cas startu
+            NumPoleForm[(int)Program.NumPoleIndex.Stop] = DecWordZPole(1, 15, 16) / 4; // Cas konce
             // M152B stores its durations in units of 1/1070, not thousandths. Example: a raw 2140
             // shows as 2.
-            NumPoleForm[2] = DecWordZPole(1, 17, 18) / 1070; // Delka splachnuti
-            NumPoleForm[10] = 0.1M;  // Delka predoplachu
-            NumPoleForm[11] = 0.1M;  // Delka pooplachu
-            NumPoleForm[12] = 1M;  // Zpozdeni pooplachu
-            NumPoleForm[5] = Data1[28];                    // Auto splach cas
-            NumPoleForm[6] = DecWordZPole(1, 42, 43) / 1070;   // Automat delka
-            NumPoleForm[7] = Data1[30];                    // Auto splach pocet
-            NumPoleForm[8] = DecWordZPole(1, 44, 45) / 1070;   // Automat poclad
-            NumPoleForm[9] = DecWordZPole(1, 40, 41) / 1070;   // Automat zpozdeni
-            NumPoleForm[13] = 0;
+            NumPoleForm[(int)Program.NumPoleIndex.Splachnuti] = DecWordZPole(1, 17, 18) / 1070; // Delka splachnuti
+            NumPoleForm[(int)Program.NumPoleIndex.Predoplach] = 0.1M;  // Delka predoplachu
+            NumPoleForm[(int)Program.NumPoleIndex.Pooplach] = 0.1M;  // Delka pooplachu
+            NumPoleForm[(int)Program.NumPoleIndex.PooplachZpozdeni] = 1M;  // Zpozdeni pooplachu
+            NumPoleForm[(int)Program.NumPoleIndex.AutCas] = Data1[28];                    // Auto splach cas
+            NumPoleForm[(int)Program.NumPoleIndex.AutCasSplachnuti] = DecWordZPole(1, 42, 43) / 1070;   // Automat delka
+            NumPoleForm[(int)Program.NumPoleIndex.AutPocet] = Data1[30];                    // Auto splach pocet
+            NumPoleForm[(int)Program.NumPoleIndex.AutPocetSplachnuti] = DecWordZPole(1, 44, 45) / 1070;   // Automat poclad
+            NumPoleForm[(int)Program.NumPoleIndex.AutPocetZpozdeni] = DecWordZPole(1, 40, 41) / 1070;   // Automat zpozdeni
+            NumPoleForm[(int)Program.NumPoleIndex.Citlivost] = 0;
             FormNaplnitNum();
 
             chbReverzVentil.Checked = (Data1[12] == 1);

@@ -148,7 +148,9 @@ namespace SetCidlo
                     lbPooplachZpozdeni.Enabled = false;
                     grpPredoplPoopl.Enabled = false;
                 }
-                else if (TypCidla == 112 || TypCidla == 113 || TypCidla == 62 || TypCidla == 63 || TypCidla == 58 || TypCidla == 59)
+                else if (TypCidla == (byte)Program.KodTypuCidla.M673C || TypCidla == (byte)Program.KodTypuCidla.M673C2
+                    || TypCidla == (byte)Program.KodTypuCidla.M1524C || TypCidla == (byte)Program.KodTypuCidla.M1525C
+                    || TypCidla == (byte)Program.KodTypuCidla.M1524C2 || TypCidla == (byte)Program.KodTypuCidla.M1525C2)
                 {
                     // M673C family: DekodujM673C shows the sensor function, signalling, pre/post
                     // flush and automatic flush lengths, and PripravDataM673C writes them.
@@ -167,7 +169,7 @@ namespace SetCidlo
                 }
                 // This runs after the per-model settings so that its disables override the enables
                 // set above.
-                if ((int)Program.TypHesla == (int)Program.HesloTyp.BezHesla)
+                if (Program.TypHesla == Program.HesloTyp.BezHesla)
                 {
                     BezHesla();
                 }
@@ -246,11 +248,11 @@ namespace SetCidlo
         {
             if (Pole == 1)
             {
-                return (decimal)Data1[LSB] + (decimal)(Data1[MSB]) * 256;
+                return Data1[LSB] + Data1[MSB] * 256;
             }
             else
             {
-                return (decimal)Data2[LSB] + (decimal)(Data2[MSB]) * 256;
+                return Data2[LSB] + Data2[MSB] * 256;
             }
         }
 
@@ -278,15 +280,11 @@ namespace SetCidlo
        {
            if (Pole == 1)
            {
-               int X = Data1[Index] / 10;
-               int Y = Data1[Index] % 10;
-               return X.ToString() + "." + Y.ToString();
+               return Data1[Index] / 10 + "." + Data1[Index] % 10;
            }
            else
            {
-               int X = Data2[Index] / 10;
-               int Y = Data2[Index] % 10;
-               return X.ToString() + "." + Y.ToString();
+               return Data2[Index] / 10 + "." + Data2[Index] % 10;
            }
        }
 
@@ -298,13 +296,11 @@ namespace SetCidlo
         {
             if (pole == 1)
             {
-                int cislo1 = (Data1[LSB]+(Data1[MSB])*256);
-                return cislo1.ToString().PadLeft(6, '0');
+                return (Data1[LSB] + Data1[MSB] * 256).ToString().PadLeft(6, '0');
             }
             else
             {
-                int cislo2 = (Data2[LSB] + (Data2[MSB]) * 256);
-                return cislo2.ToString().PadLeft(6, '0');
+                return (Data2[LSB] + Data2[MSB] * 256).ToString().PadLeft(6, '0');
             }
         }
 
@@ -450,7 +446,6 @@ namespace SetCidlo
                     XMLDocument.Load(openFileDialog1.FileName);
                     string s;
                     XmlNodeList node;
-                    node = XMLDocument.GetElementsByTagName("SetCidlo");
                     node = XMLDocument.GetElementsByTagName("Konfigurace");
 
                     s = node[0].Attributes["Verze"].ToString();
@@ -579,14 +574,14 @@ namespace SetCidlo
                 myFtdiDevice.SetTimeouts(75, 75);
                 if (ftStatus == FTDI.FT_STATUS.FT_OK)
                 {
-                    // The device link runs at 9600 baud with no flow control.
-                    // SetDataCharacteristics(8, 0, 0) gives 8 data bits, 1 stop bit and no parity.
+                    // The device link runs at 9600 baud with no flow control, 8 data bits, 1 stop
+                    // bit and no parity.
                     ftStatus = myFtdiDevice.SetBaudRate(9600);     //Nastaveni rychlosti
-                    ftStatus = myFtdiDevice.SetFlowControl(0, 0, 0);   // Nastaveni toku
-                    ftStatus = (myFtdiDevice.SetDataCharacteristics(8, 0, 0));  // nastaveni znaku
+                    ftStatus = myFtdiDevice.SetFlowControl(FTDI.FT_FLOW_CONTROL.FT_FLOW_NONE, 0, 0);   // Nastaveni toku
+                    ftStatus = myFtdiDevice.SetDataCharacteristics(FTDI.FT_DATA_BITS.FT_BITS_8, FTDI.FT_STOP_BITS.FT_STOP_BITS_1, FTDI.FT_PARITY.FT_PARITY_NONE);  // nastaveni znaku
                     // A 1 ms latency timer makes the adapter pass the single-byte replies on at
                     // once instead of holding them in its buffer.
-                    ftStatus = (myFtdiDevice.SetLatency(1));
+                    ftStatus = myFtdiDevice.SetLatency(1);
                     int Count = 0;
                     uint bw = 0;  // bytes written
                     uint br = 0;  // bytes read
@@ -641,20 +636,20 @@ namespace SetCidlo
         /// </summary>
         private void FormNaplnitNum()
         {
-            NumKontrola(ref numCasOtevrit,NumPoleForm[3],lbDelkaPulsOtv.Text);
-            NumKontrola(ref numCasZavrit,NumPoleForm[4],lbDelkaPulsZav.Text);
-            NumKontrola(ref numStart,NumPoleForm[0],lbRegistraceStart.Text);
-            NumKontrola(ref numKonec,NumPoleForm[1],lbRegistraceKonec.Text);
-            NumKontrola(ref numSplachnuti,NumPoleForm[2],lbDelkaSplachnuti.Text);
-            NumKontrola(ref numPredoplachDelka,NumPoleForm[10],lbPredoplach.Text);
-            NumKontrola(ref numPooplachDelka,NumPoleForm[11],lbPooplach.Text);
-            NumKontrola(ref numPooplachZpozdeni, NumPoleForm[12],lbPooplachZpozdeni.Text);
-            NumKontrola(ref numAutCas, NumPoleForm[5], lbAutSplachCasInterval.Text);
-            NumKontrola(ref numAutCasSplach, NumPoleForm[6], lbAutSplachCasDelka.Text);
-            NumKontrola(ref numAutPocet,NumPoleForm[7], lbAutSplachPocetCelkem.Text);
-            NumKontrola(ref numAutPocetSplach, NumPoleForm[8], lbAutSplachPocetDelka.Text);
-            NumKontrola(ref numAutPocetZpozdeni, NumPoleForm[9], lbAutSplachPocetZpozdeni.Text);
-            NumKontrola(ref numCitlivost, NumPoleForm[13], lbVyrovnaniCitl.Text);
+            NumKontrola(ref numCasOtevrit,NumPoleForm[(int)Program.NumPoleIndex.Otevreni],lbDelkaPulsOtv.Text);
+            NumKontrola(ref numCasZavrit,NumPoleForm[(int)Program.NumPoleIndex.Zavreni],lbDelkaPulsZav.Text);
+            NumKontrola(ref numStart,NumPoleForm[(int)Program.NumPoleIndex.Start],lbRegistraceStart.Text);
+            NumKontrola(ref numKonec,NumPoleForm[(int)Program.NumPoleIndex.Stop],lbRegistraceKonec.Text);
+            NumKontrola(ref numSplachnuti,NumPoleForm[(int)Program.NumPoleIndex.Splachnuti],lbDelkaSplachnuti.Text);
+            NumKontrola(ref numPredoplachDelka,NumPoleForm[(int)Program.NumPoleIndex.Predoplach],lbPredoplach.Text);
+            NumKontrola(ref numPooplachDelka,NumPoleForm[(int)Program.NumPoleIndex.Pooplach],lbPooplach.Text);
+            NumKontrola(ref numPooplachZpozdeni, NumPoleForm[(int)Program.NumPoleIndex.PooplachZpozdeni],lbPooplachZpozdeni.Text);
+            NumKontrola(ref numAutCas, NumPoleForm[(int)Program.NumPoleIndex.AutCas], lbAutSplachCasInterval.Text);
+            NumKontrola(ref numAutCasSplach, NumPoleForm[(int)Program.NumPoleIndex.AutCasSplachnuti], lbAutSplachCasDelka.Text);
+            NumKontrola(ref numAutPocet,NumPoleForm[(int)Program.NumPoleIndex.AutPocet], lbAutSplachPocetCelkem.Text);
+            NumKontrola(ref numAutPocetSplach, NumPoleForm[(int)Program.NumPoleIndex.AutPocetSplachnuti], lbAutSplachPocetDelka.Text);
+            NumKontrola(ref numAutPocetZpozdeni, NumPoleForm[(int)Program.NumPoleIndex.AutPocetZpozdeni], lbAutSplachPocetZpozdeni.Text);
+            NumKontrola(ref numCitlivost, NumPoleForm[(int)Program.NumPoleIndex.Citlivost], lbVyrovnaniCitl.Text);
         }
 
         private void NastavUSB_Click(object sender, EventArgs e)

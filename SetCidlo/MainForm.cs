@@ -185,8 +185,8 @@ namespace SetCidlo
                             // Set up device data parameters
                             // Set Baud rate to 9600
                             ftStatus = myFtdiDevice.SetBaudRate(9600);
-                            ftStatus = myFtdiDevice.SetFlowControl((System.UInt16)FTDI.FT_FLOW_CONTROL.FT_FLOW_NONE, (System.Byte)0, (System.Byte)0);
-                            ftStatus = myFtdiDevice.SetDataCharacteristics((System.Byte)FTDI.FT_DATA_BITS.FT_BITS_8, (System.Byte)FTDI.FT_STOP_BITS.FT_STOP_BITS_1, (System.Byte)FTDI.FT_PARITY.FT_PARITY_NONE);
+                            ftStatus = myFtdiDevice.SetFlowControl(FTDI.FT_FLOW_CONTROL.FT_FLOW_NONE, 0, 0);
+                            ftStatus = myFtdiDevice.SetDataCharacteristics(FTDI.FT_DATA_BITS.FT_BITS_8, FTDI.FT_STOP_BITS.FT_STOP_BITS_1, FTDI.FT_PARITY.FT_PARITY_NONE);
                             // Set the latency timer (default is 16mS)
                             ftStatus = myFtdiDevice.SetLatency(1);
                             int number = 0;
@@ -314,7 +314,7 @@ namespace SetCidlo
                     btZavri.Visible = false;
                     // 0x80 is tested on its own before the else-if chain; it falls through all
                     // later branches, so only its decoder and message run.
-                    if (TypCidla == 0x80)
+                    if (TypCidla == (byte)Program.KodTypuCidla.T001A)
                     {
                         TL_lbTyp.Text = Program.NazevCidla(TypCidla);
                         // bude se cist T001
@@ -327,27 +327,27 @@ namespace SetCidlo
                     }
                     // Each sensor type here must also appear in MenuZapisHodnoty_Click with the
                     // matching Priprav routine, otherwise values read cannot be written back.
-                    if(TypCidla == 2 || TypCidla == 3)
+                    if (TypCidla == (byte)Program.KodTypuCidla.M1524 || TypCidla == (byte)Program.KodTypuCidla.M1525)
                     {
                         lbTyp.Text = Program.NazevCidla(TypCidla);
                         DekodujM152x();
                     }
-                    else if(TypCidla == 16 )
+                    else if (TypCidla == (byte)Program.KodTypuCidla.M673)
                     {
                         lbTyp.Text = Program.NazevCidla(TypCidla);
                         DekodujM673();
                     }
-                    else if (TypCidla == 17)
+                    else if (TypCidla == (byte)Program.KodTypuCidla.M673B)
                     {
                         lbTyp.Text = Program.NazevCidla(TypCidla);
                         DekodujM673B();
                     }
-                    else if (TypCidla == 60 || TypCidla == 61)
+                    else if (TypCidla == (byte)Program.KodTypuCidla.M1524B || TypCidla == (byte)Program.KodTypuCidla.M1525B)
                     {
                         lbTyp.Text = Program.NazevCidla(TypCidla);
                         DekodujM152xB();
                     }
-                    else if (TypCidla == 112)
+                    else if (TypCidla == (byte)Program.KodTypuCidla.M673C)
                     {
                         lbTyp.Text = Program.NazevCidla(TypCidla);
                         DekodujM673C();
@@ -357,7 +357,7 @@ namespace SetCidlo
                             Texty.Text("BtnOK"));
                         form.ShowDialog();
                     }
-                        else if (TypCidla == 62)
+                    else if (TypCidla == (byte)Program.KodTypuCidla.M1524C)
                     {
                         lbTyp.Text = Program.NazevCidla(TypCidla);
                         DekodujM673C();
@@ -367,7 +367,7 @@ namespace SetCidlo
                             Texty.Text("BtnOK"));
                         form.ShowDialog();
                     }
-                    else if (TypCidla == 63)
+                    else if (TypCidla == (byte)Program.KodTypuCidla.M1525C)
                     {
                         lbTyp.Text = Program.NazevCidla(TypCidla);
                         DekodujM673C();
@@ -377,7 +377,7 @@ namespace SetCidlo
                             Texty.Text("BtnOK"));
                         form.ShowDialog();
                     }
-                    else if (TypCidla == 113)
+                    else if (TypCidla == (byte)Program.KodTypuCidla.M673C2)
                     {
                         lbTyp.Text = Program.NazevCidla(TypCidla);
                         DekodujM673C();
@@ -387,7 +387,7 @@ namespace SetCidlo
                             Texty.Text("BtnOK"));
                         form.ShowDialog();
                     }
-                    else if (TypCidla == 58)
+                    else if (TypCidla == (byte)Program.KodTypuCidla.M1524C2)
                     {
                         lbTyp.Text = Program.NazevCidla(TypCidla);
                         DekodujM673C();
@@ -397,7 +397,7 @@ namespace SetCidlo
                             Texty.Text("BtnOK"));
                         form.ShowDialog();
                     }
-                    else if (TypCidla == 59)
+                    else if (TypCidla == (byte)Program.KodTypuCidla.M1525C2)
                     {
                         lbTyp.Text = Program.NazevCidla(TypCidla);
                         DekodujM673C();
@@ -465,43 +465,43 @@ namespace SetCidlo
 
         private void MenuZapisHodnoty_Click(object sender, EventArgs e)
         {
-            switch (TypCidla)
+            switch ((Program.KodTypuCidla)TypCidla)
             {
-                case 2:
-                case 3:
+                case Program.KodTypuCidla.M1524:
+                case Program.KodTypuCidla.M1525:
                     PripravDataM152x();
                     break;
-                case 16:
+                case Program.KodTypuCidla.M673:
                     PripravDataM673();
                     break;
-                case 17:
+                case Program.KodTypuCidla.M673B:
                     PripravDataM673B();
                     break;
-                case 112:
+                case Program.KodTypuCidla.M673C:
                     PripravDataM673C();
                     break;
-                case 113:
+                case Program.KodTypuCidla.M673C2:
                     PripravDataM673C();
                     break;
-                case 62:
+                case Program.KodTypuCidla.M1524C:
                     PripravDataM673C();
                     break;
-                case 63:
+                case Program.KodTypuCidla.M1525C:
                     PripravDataM673C();
                     break;
-                case 58:
+                case Program.KodTypuCidla.M1524C2:
                     PripravDataM673C();
                     break;
-                case 59:
+                case Program.KodTypuCidla.M1525C2:
                     PripravDataM673C();
                     break;
-                case 60:
+                case Program.KodTypuCidla.M1524B:
                     PripravDataM152xB();
                     break;
-                case 61:
+                case Program.KodTypuCidla.M1525B:
                     PripravDataM152xB();
                     break;
-                case 0x80:
+                case Program.KodTypuCidla.T001A:
                     PripravDataT001A();
                     break;
 
@@ -526,7 +526,7 @@ namespace SetCidlo
                 // Only types 17, 60 and 61 use the local service dialog whose values are kept in
                 // this form; the newer types open FormServis2, which talks to the adapter itself
                 // through the serial number.
-                if (TypCidla == 17 || TypCidla == 60 || TypCidla == 61)
+                if (TypCidla == (byte)Program.KodTypuCidla.M673B || TypCidla == (byte)Program.KodTypuCidla.M1524B || TypCidla == (byte)Program.KodTypuCidla.M1525B)
                 {
                     FormServis formServis = new FormServis();
                     formServis.UrovenNapeti = HlidaniNapeti;
@@ -738,12 +738,12 @@ namespace SetCidlo
                 }
                 else
                 {
-                    if (TypCidla == 112 || TypCidla == 62 || TypCidla == 63)
+                    if (TypCidla == (byte)Program.KodTypuCidla.M673C || TypCidla == (byte)Program.KodTypuCidla.M1524C || TypCidla == (byte)Program.KodTypuCidla.M1525C)
                     {
                         FormServis2 formServis = new FormServis2(USBSN);
                         formServis.ShowDialog();
                     }
-                    else if (TypCidla == 113 || TypCidla == 58 || TypCidla == 59)
+                    else if (TypCidla == (byte)Program.KodTypuCidla.M673C2 || TypCidla == (byte)Program.KodTypuCidla.M1524C2 || TypCidla == (byte)Program.KodTypuCidla.M1525C2)
                     {
                         FormServis2 formServis = new FormServis2(USBSN);
                         formServis.ShowDialog();

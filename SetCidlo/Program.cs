@@ -124,19 +124,19 @@ namespace SetCidlo
         {
             Senzory.Clear();
       
-            Senzory.Add(new DefSenzor("M1524",2,0,false,false,DefSenzor.Dekoduj.DM152X));
-            Senzory.Add(new DefSenzor("M1525", 3, 0, false, false, DefSenzor.Dekoduj.DM152X));
-            Senzory.Add(new DefSenzor("M1524B", 60, 1, false, false, DefSenzor.Dekoduj.DM152XB));
-            Senzory.Add(new DefSenzor("M1525B", 61, 1, false, false, DefSenzor.Dekoduj.DM152XB));
-            Senzory.Add(new DefSenzor("M1524C", 62, 2, true,true, DefSenzor.Dekoduj.DM673C));
-            Senzory.Add(new DefSenzor("M1525C", 63, 2, true, true, DefSenzor.Dekoduj.DM673C));
-            Senzory.Add(new DefSenzor("M1524C2", 58, 2, true, true, DefSenzor.Dekoduj.DM673C));
-            Senzory.Add(new DefSenzor("M1525C2", 59, 2, true, true, DefSenzor.Dekoduj.DM673C));
-            Senzory.Add(new DefSenzor("M673", 16, 0, false, false, DefSenzor.Dekoduj.DM673));
-            Senzory.Add(new DefSenzor("M673B", 17, 1, false, false, DefSenzor.Dekoduj.DM673B));
-            Senzory.Add(new DefSenzor("M673C", 112, 2,  true, true, DefSenzor.Dekoduj.DM673C));
-            Senzory.Add(new DefSenzor("M673C2", 113, 2, true,true, DefSenzor.Dekoduj.DM673C));
-            Senzory.Add(new DefSenzor("T001A", 128, 0, false,true, DefSenzor.Dekoduj.DT1000));
+            Senzory.Add(new DefSenzor("M1524", (byte)KodTypuCidla.M1524,0,false,false,DefSenzor.Dekoduj.DM152X));
+            Senzory.Add(new DefSenzor("M1525", (byte)KodTypuCidla.M1525, 0, false, false, DefSenzor.Dekoduj.DM152X));
+            Senzory.Add(new DefSenzor("M1524B", (byte)KodTypuCidla.M1524B, 1, false, false, DefSenzor.Dekoduj.DM152XB));
+            Senzory.Add(new DefSenzor("M1525B", (byte)KodTypuCidla.M1525B, 1, false, false, DefSenzor.Dekoduj.DM152XB));
+            Senzory.Add(new DefSenzor("M1524C", (byte)KodTypuCidla.M1524C, 2, true,true, DefSenzor.Dekoduj.DM673C));
+            Senzory.Add(new DefSenzor("M1525C", (byte)KodTypuCidla.M1525C, 2, true, true, DefSenzor.Dekoduj.DM673C));
+            Senzory.Add(new DefSenzor("M1524C2", (byte)KodTypuCidla.M1524C2, 2, true, true, DefSenzor.Dekoduj.DM673C));
+            Senzory.Add(new DefSenzor("M1525C2", (byte)KodTypuCidla.M1525C2, 2, true, true, DefSenzor.Dekoduj.DM673C));
+            Senzory.Add(new DefSenzor("M673", (byte)KodTypuCidla.M673, 0, false, false, DefSenzor.Dekoduj.DM673));
+            Senzory.Add(new DefSenzor("M673B", (byte)KodTypuCidla.M673B, 1, false, false, DefSenzor.Dekoduj.DM673B));
+            Senzory.Add(new DefSenzor("M673C", (byte)KodTypuCidla.M673C, 2,  true, true, DefSenzor.Dekoduj.DM673C));
+            Senzory.Add(new DefSenzor("M673C2", (byte)KodTypuCidla.M673C2, 2, true,true, DefSenzor.Dekoduj.DM673C));
+            Senzory.Add(new DefSenzor("T001A", (byte)KodTypuCidla.T001A, 0, false,true, DefSenzor.Dekoduj.DT1000));
         }
         #endregion
         public static string NazevCidla(byte KodCidla)
@@ -279,7 +279,7 @@ namespace SetCidlo
             xmlRootNode.AppendChild(xmlHesloNode2);
 
             xmldoc.AppendChild(xmlRootNode);
-            xmldoc.Save(Path.Combine(new string[] { souborNastaveni }));
+            xmldoc.Save(souborNastaveni);
 
         }
 
@@ -290,8 +290,7 @@ namespace SetCidlo
         public static bool UsbDataOK = false;
         public static string Texty(string Klic)
         {
-            string Text = Language.GetString(Klic,JazykAplikace);           
-            return Text;
+            return Language.GetString(Klic, JazykAplikace);
         }
 
         #region "PSEUDO ALARM FORM"

@@ -25,22 +25,22 @@ namespace SetCidlo
             //  NAPLNĚNÍ SEZNAMU VYRÁBĚNÝCH TYPŮ...
             ComboBoxItem ItemM673 = new ComboBoxItem();
             ItemM673.Text = "M673";
-            ItemM673.Value = Convert.ToByte(16);
+            ItemM673.Value = (byte)Program.KodTypuCidla.M673;
             ComboBoxItem ItemM673B = new ComboBoxItem();
             ItemM673B.Text = "M673B";
-            ItemM673B.Value = Convert.ToByte(17);
+            ItemM673B.Value = (byte)Program.KodTypuCidla.M673B;
             ComboBoxItem ItemM1524 = new ComboBoxItem();
             ItemM1524.Text = "M1524";
-            ItemM1524.Value = Convert.ToByte(2);
+            ItemM1524.Value = (byte)Program.KodTypuCidla.M1524;
             ComboBoxItem ItemM1524B = new ComboBoxItem();
             ItemM1524B.Text = "M1524B";
-            ItemM1524B.Value = Convert.ToByte(60);
+            ItemM1524B.Value = (byte)Program.KodTypuCidla.M1524B;
             ComboBoxItem ItemM1525 = new ComboBoxItem();
             ItemM1525.Text = "M1525";
-            ItemM1525.Value = Convert.ToByte(3);
+            ItemM1525.Value = (byte)Program.KodTypuCidla.M1525;
             ComboBoxItem ItemM1525B = new ComboBoxItem();
             ItemM1525B.Text = "M1525B";
-            ItemM1525B.Value = Convert.ToByte(61);
+            ItemM1525B.Value = (byte)Program.KodTypuCidla.M1525B;
 
             cbTyp.Items.Add(ItemM673);
             cbTyp.Items.Add(ItemM673B);
@@ -136,7 +136,7 @@ namespace SetCidlo
                         EEPROMData.SerialNumber = nbUSBPrefix.Value.ToString() + "/" + nbSerial.Value.ToString().PadLeft(4, '0');
 
                         //  NASTAVENÍ DESCRIPTION...
-                        EEPROMData.Description = TypPrijimace.Text.ToString();
+                        EEPROMData.Description = TypPrijimace.Text;
 
                         Zarizeni.WriteXSeriesEEPROM(EEPROMData);
 
@@ -200,7 +200,8 @@ namespace SetCidlo
                         {
                             // Only replies with one of these leading bytes count as an answer. The
                             // first three equal type codes from the list.
-                            if (Buffer[0] == 0x02 || Buffer[0] == 0x03 || Buffer[0] == 0x10 || Buffer[0] == 0x52)
+                            if (Buffer[0] == (byte)Program.KodTypuCidla.M1524 || Buffer[0] == (byte)Program.KodTypuCidla.M1525
+                                || Buffer[0] == (byte)Program.KodTypuCidla.M673 || Buffer[0] == 0x52)
                             {
                                 ZapisDat = true;
                                 break;
@@ -236,8 +237,8 @@ namespace SetCidlo
                         if (FTDIStatus == FTD2XX_NET.FTDI.FT_STATUS.FT_OK)
                         {
                             FTDIStatus = Zarizeni.SetBaudRate(9600);
-                            FTDIStatus = Zarizeni.SetFlowControl(0, 0x11, 0x13);
-                            FTDIStatus = Zarizeni.SetDataCharacteristics(8, 0, 0);
+                            FTDIStatus = Zarizeni.SetFlowControl(FTD2XX_NET.FTDI.FT_FLOW_CONTROL.FT_FLOW_NONE, 0x11, 0x13);
+                            FTDIStatus = Zarizeni.SetDataCharacteristics(FTD2XX_NET.FTDI.FT_DATA_BITS.FT_BITS_8, FTD2XX_NET.FTDI.FT_STOP_BITS.FT_STOP_BITS_1, FTD2XX_NET.FTDI.FT_PARITY.FT_PARITY_NONE);
                             FTDIStatus = Zarizeni.SetDeadmanTimeout(1000);
 
                             FTDIStatus = Zarizeni.SetLatency(1);
