@@ -477,11 +477,11 @@ namespace SetCidlo
 
         }
 
-        #region Kod kód generovaný návrháøem Windows Form
+        #region Kód generovaný návrhářem Windows Form
         /// <summary>
-        /// Uvolnìte všechny používané prostøedky.
+        /// Uvolněte všechny používané prostředky.
         /// </summary>
-        /// <param name="disposing">hodnota true, když by mˆly být spravované prostøedky odstranìny; jinak false.</param>
+        /// <param name="disposing">hodnota true, když by měly být spravované prostředky odstraněny; jinak false.</param>
         protected override void Dispose(bool disposing)
         {
             if (disposing && (components != null))
@@ -491,10 +491,10 @@ namespace SetCidlo
             base.Dispose(disposing);
         }
 
-        #region Kód generovaný pomocí Návrháøe Windows Form
+        #region Kód generovaný pomocí Návrháře Windows Form
 
         /// <summary>
-        /// Metoda vyžadovaná pro podporu Návrháøe - neupravovat
+        /// Metoda vyžadovaná pro podporu Návrháře - neupravovat
         /// obsah této metody v editoru kódu.
         /// </summary>
         private void InitializeComponent()

@@ -10,7 +10,7 @@ using System.Threading;
 using FTD2XX_NET;
 using Microsoft.Win32;
 
-#pragma warning disable 0219        // odstranìní hlášek o warningu, že je nepoužívaná promìnná
+#pragma warning disable 0219        // odstranění hlášek o warningu, že je nepoužívaná proměnná
 
 namespace SetCidlo
 {
