@@ -23,7 +23,7 @@ namespace SetCidlo.Tests
         }
 
         [Fact]
-        public void J2_NacteniKlavesouF5PresFormCteniDat()
+        public void NacteniKlavesouF5PresFormCteniDat()
         {
             MainForm m = new MainForm();
             Message zprava = new Message();
@@ -144,7 +144,7 @@ namespace SetCidlo.Tests
         }
 
         [Fact]
-        public void J3_ZapisNastaveniPresFormZapisDat()
+        public void ZapisNastaveniPresFormZapisDat()
         {
             MainForm m = new MainForm();
             Nacti(m, "14/0002");
@@ -201,7 +201,7 @@ namespace SetCidlo.Tests
         }
 
         [Fact]
-        public void J7_NulovaniPocitadlaSeZapiseSDatem()
+        public void NulovaniPocitadlaSeZapiseSDatem()
         {
             MainForm m = new MainForm();
             Nacti(m, "14/0002");
@@ -247,7 +247,7 @@ namespace SetCidlo.Tests
         }
 
         [Fact]
-        public void J9_ZkouskaVentilu()
+        public void ZkouskaVentilu()
         {
             MainForm m = new MainForm();
             Nacti(m, "14/0005");
@@ -259,7 +259,7 @@ namespace SetCidlo.Tests
         }
 
         [Fact]
-        public void J16_BarvyTlacitka()
+        public void BarvyTlacitka()
         {
             MainForm m = new MainForm();
             Nacti(m, "14/0006");

@@ -21,7 +21,7 @@ namespace SetCidlo.Tests
         }
 
         [Fact]
-        public void J8_ServisniNastaveniPodleTypu()
+        public void ServisniNastaveniPodleTypu()
         {
             MainForm m = new MainForm();
             Nacti(m, "14/0003");
@@ -133,7 +133,7 @@ namespace SetCidlo.Tests
         }
 
         [Fact]
-        public void J12_VyrobniUdajeAUsbAdapter()
+        public void VyrobniUdajeAUsbAdapter()
         {
             MainForm vyroba = Supervisor();
             using (new Okna().Odpoved<Vyroba>(f =>
@@ -180,7 +180,7 @@ namespace SetCidlo.Tests
         }
 
         [Fact]
-        public void J13_UpgradeFirmwaruAMlcociZarizeni()
+        public void UpgradeFirmwaruAMlcociZarizeni()
         {
             MainForm m = Supervisor();
             string soubor = Path.Combine(Slozka, "firmware.bin");
@@ -209,7 +209,7 @@ namespace SetCidlo.Tests
         }
 
         [Fact]
-        public void J14_NastaveniUsbAdapteru()
+        public void NastaveniUsbAdapteru()
         {
             MainForm m = Supervisor();
             using (Okna okna = new Okna().Odpoved<FormUSB>(f =>

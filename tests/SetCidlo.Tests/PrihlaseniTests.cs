@@ -12,7 +12,7 @@ namespace SetCidlo.Tests
     public class PrihlaseniTests : Zaklad
     {
         [Fact]
-        public void J1_J17_StartBezHeslaAUkonceni()
+        public void StartBezHeslaAUkonceni()
         {
             string titulek = null;
             bool firmware = true;
@@ -106,7 +106,7 @@ namespace SetCidlo.Tests
         }
 
         [Fact]
-        public void J11_DocasneHesloNaDenSeZmenouANebo()
+        public void DocasneHesloNaDenSeZmenouANebo()
         {
             Program.TypUzivatele = Program.UzivatelTyp.Supervisor;
             MainForm m = new MainForm();
@@ -139,7 +139,7 @@ namespace SetCidlo.Tests
         }
 
         [Fact]
-        public void J10_ZmenaHeslaPlatiPriDalsimStartu()
+        public void ZmenaHeslaPlatiPriDalsimStartu()
         {
             Program.HashHeslo = Program.HashHesla("stare12");
             Program.TypUzivatele = Program.UzivatelTyp.Admin;

@@ -31,7 +31,7 @@ namespace SetCidlo.Tests
         }
 
         [Fact]
-        public void J4_J5_UlozeniAOtevreniNastaveniANeplatnySoubor()
+        public void UlozeniAOtevreniNastaveniANeplatnySoubor()
         {
             MainForm m = new MainForm();
             Nacti(m, "14/0002");
@@ -74,7 +74,7 @@ namespace SetCidlo.Tests
         }
 
         [Fact]
-        public void J6_JazykOkenPlatiIPoRestartu()
+        public void JazykOkenPlatiIPoRestartu()
         {
             string[] jazyky = { "cs-CZ", "en-US", "ru-RU", "it-IT", "fr-FR", "de-DE", "hu-HU" };
             ResourceSet klice = new ResourceManager("SetCidlo.Langsrc.Lang_cz", typeof(MainForm).Assembly).GetResourceSet(CultureInfo.InvariantCulture, true, true);
@@ -111,7 +111,7 @@ namespace SetCidlo.Tests
         }
 
         [Fact]
-        public void J15_OAplikaci()
+        public void OAplikaci()
         {
             string nazev = null;
             using (new Okna().Odpoved<FormAboutBox>(f => { nazev = Pole<Label>(f, "lbNazev").Text; Klik(f, "btOK"); }))
