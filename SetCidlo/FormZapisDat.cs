@@ -52,7 +52,7 @@ namespace SetCidlo
             if (zarizeni != null)
             {
                 int od = DataOdeslat.Take(7).All(b => b == 0xFF) ? 7 : 0;
-                int pocet = od == 0 ? 32 : (TypCidla == 16 ? 41 : 54);
+                int pocet = od == 0 ? 32 : (TypCidla == (byte)Program.KodTypuCidla.M673 ? 41 : 54);
                 byte[] ramec = new byte[4 + pocet];
                 byte[] odpoved = new byte[1];
                 uint bw = 0, br = 0;
